@@ -1,0 +1,21 @@
+namespace VALBEVEX.XMLSchemas.DIT_v1_0 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("ValbevexXsd", "1.1.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/XMLSchemas/100000/DIT/v1-0")]
+    [System.Xml.Serialization.XmlRootAttribute("ChannelSearch", Namespace="http://schemas.example/XMLSchemas/100000/DIT/v1-0", IsNullable=false)]
+    public class ChannelSearchInfoStructure : VALBEVEX.XMLSchemas.VALBEVEX_v1_0.PagedSearchInfoStructure {
+        
+        private ChannelInfoStructure channelField;
+        
+        public ChannelInfoStructure Channel {
+            get {
+                return this.channelField;
+            }
+            set {
+                this.channelField = value;
+            }
+        }
+    }
+}

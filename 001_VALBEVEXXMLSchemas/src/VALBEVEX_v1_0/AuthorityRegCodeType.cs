@@ -1,0 +1,145 @@
+namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
+#pragma warning disable //Disable all warnings
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("VALBEVEXSchemaImporterExtension", "1.0.6.10")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.Xml.Serialization.XmlSchemaProviderAttribute("TypeSchema")]
+	public class AuthorityRegCodeType : System.Xml.Serialization.IXmlSerializable, System.IEquatable<AuthorityRegCodeType> {
+		
+		private const string ERROR_STRING = "AuthorityRegCode is not valid";
+		
+		private string _val = null;
+		
+		public AuthorityRegCodeType() {
+		}
+		
+		public AuthorityRegCodeType(string val) {
+			this.CommonConstructor(val);
+		}
+		
+		public virtual string AuthorityRegCode {
+			get {
+				return this._val;
+			}
+			set {
+				if ((true != IsAuthorityRegCode(value))) {
+					throw new System.ArgumentException(ERROR_STRING);
+				}
+				this._val = value;
+			}
+		}
+		
+		protected virtual void CommonConstructor(string val) {
+			if (string.IsNullOrEmpty(val)) {
+				return;
+			}
+			if ((true != IsAuthorityRegCode(val))) {
+				throw new System.ArgumentException(ERROR_STRING);
+			}
+			this._val = val;
+		}
+		
+		public static bool IsAuthorityRegCode(string val) {
+			System.Text.RegularExpressions.Match match = System.Text.RegularExpressions.Regex.Match(val, "^[0-9]{0,50}$");
+			if ((true != match.Success)) {
+				return false;
+			}
+			return true;
+		}
+		
+		public static bool IsNullOrEmpty(AuthorityRegCodeType val) {
+			return ((val == null) 
+						|| (val.AuthorityRegCode == null));
+		}
+		
+		public bool Equals(AuthorityRegCodeType val) {
+			return AuthorityRegCodeType.Equals(this, val);
+		}
+		
+		public override bool Equals(object obj) {
+			if (((null != obj) 
+						&& (obj.GetType() == this.GetType()))) {
+				return AuthorityRegCodeType.Equals(this, ((AuthorityRegCodeType)(obj)));
+			}
+			return false;
+		}
+		
+		public override int GetHashCode() {
+			return this._val.GetHashCode();
+		}
+		
+		public override string ToString() {
+			return this._val.ToString();
+		}
+		
+		public static bool Equals(AuthorityRegCodeType v1, AuthorityRegCodeType v2) {
+			if (object.ReferenceEquals(v1, v2)) {
+				return true;
+			}
+			if ((object.Equals(v1, null) 
+						|| object.Equals(v2, null))) {
+				return false;
+			}
+			return (v1.AuthorityRegCode == v2.AuthorityRegCode);
+		}
+		
+		public static bool operator ==(AuthorityRegCodeType v1, AuthorityRegCodeType v2) {
+			return AuthorityRegCodeType.Equals(v1, v2);
+		}
+		
+		public static bool operator !=(AuthorityRegCodeType v1, AuthorityRegCodeType v2) {
+			return !(AuthorityRegCodeType.Equals(v1, v2));
+		}
+		
+		public static explicit operator AuthorityRegCodeType(string val) {
+			return new AuthorityRegCodeType(val);
+		}
+		
+		public static implicit operator string(AuthorityRegCodeType val) {
+			if (object.Equals(val, null)) return null;
+			return val.AuthorityRegCode;
+		}
+
+		System.Xml.Schema.XmlSchema System.Xml.Serialization.IXmlSerializable.GetSchema() {
+			return null;
+		}
+		
+		void System.Xml.Serialization.IXmlSerializable.ReadXml(System.Xml.XmlReader reader) {
+			string val;
+			try {
+				val = ((string)(reader.ReadElementContentAs(typeof(string), null)));
+			}
+			catch (System.Exception) {
+				val = null;
+			}
+			this.CommonConstructor(val);
+		}
+		
+		void System.Xml.Serialization.IXmlSerializable.WriteXml(System.Xml.XmlWriter writer) {
+			if ((null == this._val)) {
+				return;
+			}
+			writer.WriteValue(this._val);
+		}
+
+		public static System.Xml.XmlQualifiedName TypeSchema(System.Xml.Schema.XmlSchemaSet schemas) {
+			System.Xml.XmlUrlResolver resolver = new System.Xml.XmlUrlResolver();
+			string schemaStr = @"<?xml version=""1.0""?>
+<xsd:schema xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" targetNamespace=""http://valbevex.eps.gov.lv/XMLSchemas/100001/VALBEVEX/v1-0"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">
+  <xsd:simpleType name=""AuthorityRegCodeType"">
+    <xsd:restriction base=""xsd:normalizedString"">
+      <xsd:pattern value=""[0-9]{0,50}"" />
+    </xsd:restriction>
+  </xsd:simpleType>
+</xsd:schema>";
+			System.IO.StringReader xsdSr = new System.IO.StringReader(schemaStr);
+			System.Xml.Schema.XmlSchema schema = System.Xml.Schema.XmlSchema.Read(xsdSr, null);
+			schemas.XmlResolver = resolver;
+			schemas.Add(schema);
+			System.Xml.XmlQualifiedName schemaName = new System.Xml.XmlQualifiedName("AuthorityRegCodeType", schema.TargetNamespace);
+			return schemaName;
+		}
+	}
+#pragma warning restore //Enable all warnings
+}
