@@ -409,7 +409,6 @@ namespace VALBEVEX.XMLSchemas.VALBEVEXInfrastructure_v1_0 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("TypeSchema")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("VALBEVEXSchemaImporterExtension", "1.0.6.10")]
     public class DateType : System.Xml.Serialization.IXmlSerializable, System.IEquatable<DateType> {
         
         public static bool operator== (DateType v1, DateType v2) {

@@ -504,7 +504,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEXInfrastructure_v1_0 {
             this.EventID = trace.EventID;
             this.MessageType = new VALBEVEX.XMLSchemas.VALBEVEX_v1_0.URNType(VALBEVEX.XMLSchemas.VALBEVEX_v1_0.eURNType.SchemaType, "VALBEVEXInfrastructure", "LogEntry", (uint)1, (uint)0, "Trace");
             
-            this.Body = VALBEVEX.XMLSchemas.VALBEVEXInfrastructure_v1_0.VALBEVEXLib.SerializeBody(trace);            
+            this.Body = VALBEVEX.XMLSchemas.VALBEVEXLib.SerializeBody(trace);            
         }
 
         public void SetBody(object o) {

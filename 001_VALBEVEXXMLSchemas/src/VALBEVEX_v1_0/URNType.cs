@@ -435,9 +435,9 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 			_authorityID = new AuthorityType(parts[index++]);
 			if (descr.Prefix == null) // case Unknown URN
 			{
-				// Sixteen characters cover "URN:VALBEVEX:" (9) plus six authority digits plus ':'
-				// (1+6=7), so the ID keeps any '-' or ':' that the split would have cut.
-				_id = urn.Substring(16);
+				// Twenty characters cover "URN:VALBEVEX:" (13) plus six authority digits plus ':'
+				// (6+1=7), so the ID keeps any '-' or ':' that the split would have cut.
+				_id = urn.Substring(20);
 			}
 			else
 			{
@@ -663,8 +663,8 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 		{
 			InitUrns();
 
-			//Check above max length
-			if (urnString.Length > 150)
+			//Check above max length: the 20-character "URN:VALBEVEX:NNNNNN:" prefix plus up to 133 ID characters
+			if (urnString.Length > 153)
 				return false;
 
 			URNType.URNDescription descr = _urns[urnType];
