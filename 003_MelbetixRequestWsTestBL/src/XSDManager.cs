@@ -260,7 +260,7 @@ namespace Melbetix.Request.WsTest.BL
 
             XmlResolver res = new XmlUrlResolver();
 
-            using (StringReader sr = new StringReader(this.resource.GetResource(ResourceType.Res, "XmlVersion10EncodingUtf8XsSchemaXmlnsHttpValbevexEpsGovLvXMLSchemas100001IVISV10XmlnsXsHttpWwwW3Org2001XMLSchemaTargetNamespaceHttpValbevexEpsGovLvXMLSchemas100001IVISV10ElementFormDefaultQualifiedXsComplexTypeNameXsdManagerXsSequenceXsElementNameSchemaMaxOccursUnboundedXsComplexTypeXsSequenceXsElementNameLocationTypeXsAnyURIXsElementNameSourceTypeXsAnyTypeMinOccurs0XsSequenceXsComplexTypeXsElementXsSequenceXsComplexTypeXsSchema")))
+            using (StringReader sr = new StringReader(this.resource.GetResource(ResourceType.Resource, "XmlVersion10EncodingUtf8XsSchemaXmlnsHttpValbevexEpsGovLvXMLSchemas100001IVISV10XmlnsXsHttpWwwW3Org2001XMLSchemaTargetNamespaceHttpValbevexEpsGovLvXMLSchemas100001IVISV10ElementFormDefaultQualifiedXsComplexTypeNameXsdManagerXsSequenceXsElementNameSchemaMaxOccursUnboundedXsComplexTypeXsSequenceXsElementNameLocationTypeXsAnyURIXsElementNameSourceTypeXsAnyTypeMinOccurs0XsSequenceXsComplexTypeXsElementXsSequenceXsComplexTypeXsSchema")))
             {
                 XmlSchema s = XmlSchema.Read(sr, null);
                 xmlSchemaSet.XmlResolver = res;

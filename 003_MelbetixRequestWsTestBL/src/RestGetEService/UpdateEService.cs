@@ -101,8 +101,9 @@ namespace Melbetix.Request.WsTest.BL.RestGetEService
 
                         // The map is redefined on every call through the static AutoMapper API,
                         // which affects the global configuration.
-                        Mapper.CreateMap<Solmeren.WsTest.RestGetEService.Eservice2, Eservice>().ForMember(x => x.Forms, opt => opt.MapFrom(src => src.Forms))
-                            .ForMember(x => x.Milestones, opt => opt.MapFrom(src => src.Milestones));
+                        Mapper.Reset();
+                        Mapper.Initialize(cfg => cfg.CreateMap<Solmeren.WsTest.RestGetEService.Eservice2, Eservice>().ForMember(x => x.Forms, opt => opt.MapFrom(src => src.Forms))
+                            .ForMember(x => x.Milestones, opt => opt.MapFrom(src => src.Milestones)));
 
                         var result = Mapper.Map<Solmeren.WsTest.RestGetEService.Eservice2, Eservice>(eservice2);
 

@@ -81,11 +81,11 @@ namespace Melbetix.Request.WsTest.BL.Wcf
 
             switch (iSServiceCallType)
             {
-                case ValbevexRequestConfiguration.ISServiceCallType.Adapter:
-                case ValbevexRequestConfiguration.ISServiceCallType.SendTestAdapterRequest_Sender:
-                case ValbevexRequestConfiguration.ISServiceCallType.ISServiceAsynchronousGet:
-                case ValbevexRequestConfiguration.ISServiceCallType.ISServiceAsynchronousSendOrGet:
-                case ValbevexRequestConfiguration.ISServiceCallType.ISAdapterMessageEndTransaction:
+                case ValbevexRequestConfiguration.ISServiceCallType.Simple:
+                case ValbevexRequestConfiguration.ISServiceCallType.ReverseLinks:
+                case ValbevexRequestConfiguration.ISServiceCallType.Proxy:
+                case ValbevexRequestConfiguration.ISServiceCallType.ProxyHateoas:
+                case ValbevexRequestConfiguration.ISServiceCallType.SimpleHateoas:
                     this.CheckToken();
                     break;
             }
@@ -120,27 +120,27 @@ namespace Melbetix.Request.WsTest.BL.Wcf
 
                     switch (requestConfifuration.IsServiceCallType)
                     {
-                        case ValbevexRequestConfiguration.ISServiceCallType.Adapter:
+                        case ValbevexRequestConfiguration.ISServiceCallType.Simple:
 
                             return this.SendTestAdapterRequest(requestConfifuration.ValbevexRequest, requestConfifuration.IsServiceCallType, needStartTransaction, correlationGeneration);
-                        case ValbevexRequestConfiguration.ISServiceCallType.SendTestAdapterRequest_Sender:
+                        case ValbevexRequestConfiguration.ISServiceCallType.ReverseLinks:
                             return this.SendTestAdapterRequest(requestConfifuration.ValbevexRequest, requestConfifuration.IsServiceCallType, needStartTransaction, correlationGeneration);
 
-                        case ValbevexRequestConfiguration.ISServiceCallType.ISServiceSync:
-                            link = this.getIsServicesData.GetLink(requestConfifuration.ValbevexRequest.Header.TestSpecified && requestConfifuration.ValbevexRequest.Header.Test == TestType.test, this.EnvConfig.EnviromentConfigurationData.IsServiceCatalog, (string)requestConfifuration.ValbevexRequest.Header.Destination, isServiceLinks, useCatalog, cacheData);
+                        case ValbevexRequestConfiguration.ISServiceCallType.ErrorStateLinks:
+                            link = this.getIsServicesData.GetLink(requestConfifuration.ValbevexRequest.Header.TestSpecified && requestConfifuration.ValbevexRequest.Header.Test == VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.Item1, this.EnvConfig.EnviromentConfigurationData.IsServiceCatalog, (string)requestConfifuration.ValbevexRequest.Header.Destination, isServiceLinks, useCatalog, cacheData);
 
                             return this.businesService.CallISServiceSync(link, requestConfifuration.ValbevexRequest);
-                        case ValbevexRequestConfiguration.ISServiceCallType.ISServiceAsynchronousAll:
-                            link = this.getIsServicesData.GetLink(requestConfifuration.ValbevexRequest.Header.TestSpecified && requestConfifuration.ValbevexRequest.Header.Test == TestType.test, this.EnvConfig.EnviromentConfigurationData.IsServiceCatalog, (string)requestConfifuration.ValbevexRequest.Header.Destination, isServiceLinks, useCatalog, cacheData);
+                        case ValbevexRequestConfiguration.ISServiceCallType.ForwardLinks:
+                            link = this.getIsServicesData.GetLink(requestConfifuration.ValbevexRequest.Header.TestSpecified && requestConfifuration.ValbevexRequest.Header.Test == VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.Item1, this.EnvConfig.EnviromentConfigurationData.IsServiceCatalog, (string)requestConfifuration.ValbevexRequest.Header.Destination, isServiceLinks, useCatalog, cacheData);
 
                             return this.businesService.CallISServiceAsynchronius(link, requestConfifuration.ValbevexRequest);
-                        case ValbevexRequestConfiguration.ISServiceCallType.ISServiceAsynchronousSendOrGet:
+                        case ValbevexRequestConfiguration.ISServiceCallType.ProxyHateoas:
                             this.SendTestAdapterRequest(requestConfifuration.ValbevexRequest, requestConfifuration.IsServiceCallType, needStartTransaction, correlationGeneration).Wait();
                             break;
-                        case ValbevexRequestConfiguration.ISServiceCallType.ISServiceAsynchronousGet:
+                        case ValbevexRequestConfiguration.ISServiceCallType.Proxy:
                             return this.SendTestAdapterRequest(requestConfifuration.ValbevexRequest, requestConfifuration.IsServiceCallType, needStartTransaction, correlationGeneration);
 
-                        case ValbevexRequestConfiguration.ISServiceCallType.ISAdapterMessageEndTransaction:
+                        case ValbevexRequestConfiguration.ISServiceCallType.SimpleHateoas:
                             this.EndTransaction(requestConfifuration);
                             this.messageBox.Show("EndTransaction is called");
 
@@ -151,12 +151,12 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                 }
                 else
                 {
-                    throw new InvalidOperationException(this.resource.GetResource(ResourceType.Res, "CanNotRunTestUnknownTest"));
+                    throw new InvalidOperationException(this.resource.GetResource(ResourceType.Resource, "CanNotRunTestUnknownTest"));
                 }
             }
             else
             {
-                throw new InvalidOperationException(this.resource.GetResource(ResourceType.Res, "CanNotRunTestItSNotValidEviroment"));
+                throw new InvalidOperationException(this.resource.GetResource(ResourceType.Resource, "CanNotRunTestItSNotValidEviroment"));
             }
         }
 
@@ -283,7 +283,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
             {
                 VALBEVEXResponseStructure responsStructure = (new AdapterService(this.resource, this.messageBox)).ServiceCall(this.EnvConfig, valbevexRequest, callType, start, correlationGenerator)?.Result;
 
-                responsStructure?.AddError(this.resource.GetResource(ResourceType.Res, "URNIVIS100001ISSEPSWStestV19ER999"), this.resource.GetResource(ResourceType.Resource, "RequestServiceIsCalledAsAnonymous"), EventType.Error);
+                responsStructure?.AddError(this.resource.GetResource(ResourceType.Res, "URNIVIS100001ISSEPSWStestV19ER999"), this.resource.GetResource(ResourceType.Resource, "RequestServiceIsCalledAsAnonymous"), EventType.error);
 
                 return Task.FromResult<VALBEVEXResponseStructure>(responsStructure);
             }

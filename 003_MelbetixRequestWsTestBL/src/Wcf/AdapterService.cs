@@ -4,7 +4,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading.Tasks;
-using Solmeren.WsTest.Configuration.ValbevexRequestConfiguration;
+using static Solmeren.WsTest.Configuration.ValbevexRequestConfiguration;
 using VALBEVEX.XMLSchemas.VALBEVEX_v1_0;
 using Melbetix.Request.WsTest.BL.Configuration;
 
@@ -145,7 +145,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
             //Wywołanie odpowiedniego  Serwisu z VALBEVEX.ISService_V1_0
             switch (callType)
             {
-                case ISServiceCallType.SubmitSync:
+                case ISServiceCallType.Simple:
                     // Without the correlation generator the caller's header object is sent as is,
                     // including any CorrelationID.
                     if (!correlationGenerator)
@@ -196,7 +196,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                                                                 }
                                                                 return null;
                                                             });
-                case ISServiceCallType.Submit:
+                case ISServiceCallType.ReverseLinks:
                     if (!correlationGenerator)
                     {
                         valbevexRequest.Header = valbevexRequestIn?.Header;
@@ -240,7 +240,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                                                                      }
                                                                      return null;
                                                                  });
-                case ISServiceCallType.Poll:
+                case ISServiceCallType.Proxy:
 
                     // Poll and GetStatus require a CorrelationID. Without one the user gets a
                     // message and the method returns null.
@@ -265,7 +265,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                                                             });
                     }
                     break;
-                case ISServiceCallType.GetStatus:
+                case ISServiceCallType.ProxyHateoas:
 
                     if (valbevexRequestIn == null || valbevexRequestIn.Header == null ||
                         valbevexRequestIn.Header.CorrelationID == null)
@@ -294,7 +294,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                                         , System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
                     }
                     break;
-                case ISServiceCallType.EndTransaction:
+                case ISServiceCallType.SimpleHateoas:
 
                     // An empty TransactionID is rejected here as well as a null one, unlike the
                     // start branch.
@@ -370,6 +370,28 @@ namespace Melbetix.Request.WsTest.BL.Wcf
         /// <returns></returns>
         private ISService_V1_0 CreateServiceConfiguration(SecurityToken token, string serviceEndPoint)
         {
+            // The federated (token) lines are in CreateTokenServiceConfiguration: a runtime that lacks
+            // those WCF members (Mono) fails the whole method that holds them, anonymous calls included.
+            if (!this.isAnonym)
+            {
+                return this.CreateTokenServiceConfiguration(token, serviceEndPoint);
+            }
+            else
+            {
+                //<summary>
+                // Konfiguracja wywołania servisu na podstawie https czy Http
+                //</summary>
+                Tuple<Binding, EndpointAddress> adressUrl = CreateBasicBinding(serviceEndPoint);
+                ChannelFactory<ISService_V1_0> channelFactory = new ChannelFactory<ISService_V1_0>(adressUrl.Item1, adressUrl.Item2);
+                return channelFactory.CreateChannel();
+            }
+        }
+
+        /// <summary>
+        /// Channel for a token instance (federated binding with the issued token).
+        /// </summary>
+        private ISService_V1_0 CreateTokenServiceConfiguration(SecurityToken token, string serviceEndPoint)
+        {
             // Token-based, non-external instance: the issued token is presented over TLS, with
             // message credentials and no security context session. Sends time out after 1 minute,
             // and responses are capped at 4194304 bytes (4 MiB).
@@ -398,7 +420,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
             }
             // The external branch builds the same binding and factory settings as the branch
             // above. The certificate-based token it uses comes from the STS adapter.
-            if (this.isExternal)
+            else
             {
                 // <summary>
                 /// konfigurujemy wywołanie servisu certyfikatem zewnetrznym
@@ -421,15 +443,6 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                 channelFactory.Credentials.SupportInteractive = false;
                 channelFactory.Credentials.UseIdentityConfiguration = true;
                 return channelFactory.CreateChannelWithIssuedToken(token);
-            }
-            else
-            {
-                //<summary>
-                // Konfiguracja wywołania servisu na podstawie https czy Http
-                //</summary>
-                Tuple<Binding, EndpointAddress> adressUrl = CreateBasicBinding(serviceEndPoint);
-                ChannelFactory<ISService_V1_0> channelFactory = new ChannelFactory<ISService_V1_0>(adressUrl.Item1, adressUrl.Item2);
-                return channelFactory.CreateChannel();
             }
         }
 

@@ -90,7 +90,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
             }
 
             // A null security setting is rejected with ArgumentException before any network call.
-            throw new ArgumentException(this.resource.GetResource(ResourceType.Res, "SecurityIsNotSet"));
+            throw new ArgumentException(this.resource.GetResource(ResourceType.Resource, "SecurityIsNotSet"));
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                 return wsTrustChannelFactory.CreateChannel().Issue(requestSecurityToken);
             }
 
-            throw new ArgumentException(this.resource.GetResource(ResourceType.Res, "SecurityIsNotSet"));
+            throw new ArgumentException(this.resource.GetResource(ResourceType.Resource, "SecurityIsNotSet"));
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                         // either way.
                         if (factory.Credentials.ClientCertificate.Certificate == null)
                         {
-                            System.Windows.Forms.MessageBox.Show(this.resource.GetResource(ResourceType.Res, "CertificateIsNotSet")
+                            System.Windows.Forms.MessageBox.Show(this.resource.GetResource(ResourceType.Resource, "CertificateIsNotSet")
                                                                 , this.resource.GetResource(ResourceType.Res, "Information")
                                                                 , System.Windows.Forms.MessageBoxButtons.OK
                                                                 , System.Windows.Forms.MessageBoxIcon.Warning);

@@ -1,0 +1,11 @@
+namespace Solmeren.WsTest.Configuration
+{
+    /// <summary>
+    /// Kind of test.
+    /// </summary>
+    public enum TestType
+    {
+        Valbevex,
+        Test
+    }
+}
