@@ -68,7 +68,7 @@ namespace Melbetix.Request.WsTest.BL.RestGetISService
                 {
                     // Matching on Urn ignores case under the current culture; a list with no
                     // matching entry yields a null URL and no message.
-                    var f = data.Select(xx => string.Compare(xx.Urn, destination, StringComparison.CurrentCultureIgnoreCase) != 0 ? null : xx).FirstOrDefault();
+                    var f = data.FirstOrDefault(xx => string.Compare(xx.Urn, destination, StringComparison.CurrentCultureIgnoreCase) == 0);
                     url = f?.TestURL;
                 }
                 else
