@@ -279,13 +279,13 @@ namespace Solmeren.WsTest
                 {
                     switch (env.EnviromentConfigurationData.Security.GetSecurityType)
                     {
-                        case EnviromentSecurity.SecurityType.usernameMixed:
+                        case EnviromentSecurity.SecurityType.userName:
                             this.UserNameTxt.Text = env.EnviromentConfigurationData.Security.UserName;
                             this.PasswordTxt.Text = env.EnviromentConfigurationData.Security.Password;
                             this.SetRules(this.UserNamePage);
                             this.LoginTabs.SelectedTabPage = this.UserNamePage;
                             break;
-                        case EnviromentSecurity.SecurityType.certificateMixed:
+                        case EnviromentSecurity.SecurityType.certificate:
                             // The saved thumbprint is looked up in the CurrentUser personal store.
                             // validOnly is false, so expired or untrusted certificates still
                             // match. If nothing matches, certSel stays null and the field stays
@@ -318,7 +318,7 @@ namespace Solmeren.WsTest
                             }
 
                             break;
-                        case EnviromentSecurity.SecurityType.certificate:
+                        case EnviromentSecurity.SecurityType.external:
                             // For the external provider, the certificate is optional at load time.
                             // The tab and its rules are set even when no thumbprint was saved.
                             if (!string.IsNullOrEmpty(env.EnviromentConfigurationData.Security.CertificateThumbExt))
@@ -631,15 +631,15 @@ namespace Solmeren.WsTest
                     // The file is read again on each selection, so presets saved since the form
                     // opened are picked up. The selected name used for matching is read inside
                     // Setvalues.
-                    this.Setvalues(data, FiledsType.RequestService, this.requestServiceEdit);
-                    this.Setvalues(data, FiledsType.AppliesTo, this.appliesToTxt);
-                    this.Setvalues(data, FiledsType.StsAdress, this.stsTextEdit);
-                    this.Setvalues(data, FiledsType.ResourceCatalog, this.ResourceCatalogTxt);
-                    this.Setvalues(data, FiledsType.IsServiceCatalog, this.ISServiceCatalog);
-                    this.Setvalues(data, FiledsType.EserviceCatalog, this.EServiceHyperLinkEdit1);
-                    this.Setvalues(data, FiledsType.AuthorityCatalog, this.authorityCbx);
-                    this.Setvalues(data, FiledsType.LvpProvider, this.LvpProvider);
-                    this.Setvalues(data, FiledsType.IdpRealm, this.idpRealmTxt);
+                    this.Setvalues(data, FiledsType.request, this.requestServiceEdit);
+                    this.Setvalues(data, FiledsType.appliesTo, this.appliesToTxt);
+                    this.Setvalues(data, FiledsType.sts, this.stsTextEdit);
+                    this.Setvalues(data, FiledsType.resourceCatalog, this.ResourceCatalogTxt);
+                    this.Setvalues(data, FiledsType.isServiceCatalog, this.ISServiceCatalog);
+                    this.Setvalues(data, FiledsType.eServiceCatalog, this.EServiceHyperLinkEdit1);
+                    this.Setvalues(data, FiledsType.authCatalog, this.authorityCbx);
+                    this.Setvalues(data, FiledsType.lvpSts, this.LvpProvider);
+                    this.Setvalues(data, FiledsType.lvpStsRealm, this.idpRealmTxt);
                 }
             }
         }
@@ -1228,25 +1228,25 @@ namespace Solmeren.WsTest
                             == 0);
 
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.RequestService, this.requestServiceEdit, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(FiledsType.request, this.requestServiceEdit, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.AppliesTo, this.appliesToTxt, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(FiledsType.appliesTo, this.appliesToTxt, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.StsAdress, this.stsTextEdit, this.EnviromentPreloadCmb.Text));
-                        data.ConfigurationData.Add(
-                            this.GetValues(
-                                FiledsType.ResourceCatalog, this.ResourceCatalogTxt, this.EnviromentPreloadCmb.Text));
-                        data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.IsServiceCatalog, this.ISServiceCatalog, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(FiledsType.sts, this.stsTextEdit, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
                             this.GetValues(
-                                FiledsType.EserviceCatalog, this.EServiceHyperLinkEdit1, this.EnviromentPreloadCmb.Text));
+                                FiledsType.resourceCatalog, this.ResourceCatalogTxt, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.AuthorityCatalog, this.authorityCbx, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(FiledsType.isServiceCatalog, this.ISServiceCatalog, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.LvpProvider, this.LvpProvider, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(
+                                FiledsType.eServiceCatalog, this.EServiceHyperLinkEdit1, this.EnviromentPreloadCmb.Text));
                         data.ConfigurationData.Add(
-                            this.GetValues(FiledsType.IdpRealm, this.idpRealmTxt, this.EnviromentPreloadCmb.Text));
+                            this.GetValues(FiledsType.authCatalog, this.authorityCbx, this.EnviromentPreloadCmb.Text));
+                        data.ConfigurationData.Add(
+                            this.GetValues(FiledsType.lvpSts, this.LvpProvider, this.EnviromentPreloadCmb.Text));
+                        data.ConfigurationData.Add(
+                            this.GetValues(FiledsType.lvpStsRealm, this.idpRealmTxt, this.EnviromentPreloadCmb.Text));
                         // Every save of an existing file rewrites the whole file.
                         data.SaveToFile(Config.FileName);
                         MessageBox.Show(Res.ConfigurationIsReplaced);
@@ -1260,21 +1260,21 @@ namespace Solmeren.WsTest
                                                ConfigurationData =
                                                    new System.Collections.Generic.List<ConfigurationEnvStructure>
                                                        {
-                                                           this.GetValues(FiledsType.RequestService,
+                                                           this.GetValues(FiledsType.request,
                                                                this.requestServiceEdit, this.EnviromentPreloadCmb.Text),
-                                                           this.GetValues(FiledsType.AppliesTo, this.appliesToTxt, this.EnviromentPreloadCmb.Text),
-                                                           this.GetValues(FiledsType.StsAdress, this.stsTextEdit, this.EnviromentPreloadCmb.Text),
+                                                           this.GetValues(FiledsType.appliesTo, this.appliesToTxt, this.EnviromentPreloadCmb.Text),
+                                                           this.GetValues(FiledsType.sts, this.stsTextEdit, this.EnviromentPreloadCmb.Text),
                                                            this.GetValues(
-                                                               FiledsType.ResourceCatalog, this.ResourceCatalogTxt, this.EnviromentPreloadCmb.Text), 
+                                                               FiledsType.resourceCatalog, this.ResourceCatalogTxt, this.EnviromentPreloadCmb.Text), 
                                                            this.GetValues(
-                                                               FiledsType.IsServiceCatalog, this.ISServiceCatalog, this.EnviromentPreloadCmb.Text), 
+                                                               FiledsType.isServiceCatalog, this.ISServiceCatalog, this.EnviromentPreloadCmb.Text), 
                                                            this.GetValues(
-                                                               FiledsType.EserviceCatalog, this.EServiceHyperLinkEdit1, this.EnviromentPreloadCmb.Text), 
+                                                               FiledsType.eServiceCatalog, this.EServiceHyperLinkEdit1, this.EnviromentPreloadCmb.Text), 
                                                            this.GetValues(
-                                                               FiledsType.AuthorityCatalog, this.authorityCbx, this.EnviromentPreloadCmb.Text), 
-                                                           this.GetValues(FiledsType.LvpProvider,
+                                                               FiledsType.authCatalog, this.authorityCbx, this.EnviromentPreloadCmb.Text), 
+                                                           this.GetValues(FiledsType.lvpSts,
                                                                this.LvpProvider, this.EnviromentPreloadCmb.Text), 
-                                                           this.GetValues(FiledsType.IdpRealm, this.idpRealmTxt, this.EnviromentPreloadCmb.Text)
+                                                           this.GetValues(FiledsType.lvpStsRealm, this.idpRealmTxt, this.EnviromentPreloadCmb.Text)
                                                        }
                                            };
                 // A missing file is created here. The same path is taken when an existing file has

@@ -26,20 +26,14 @@ namespace Solmeren.WsTest
 
     using ICSharpCode.AvalonEdit.Editing;
 
-    using Melbetix.Infrastructure;
-    using Melbetix.Request.WsTest.BL.Modules.RequestInput;
-    using Melbetix.Request.WsTest.Domain;
     using Melbetix.Request.WsTest.BL;
     using Melbetix.Request.WsTest.BL.Configuration;
-    using Melbetix.Request.WsTest.BL.XmlUtils;
-    using Melbetix.Request.WsTest.BL.Verification;
     using Solmeren.WsTest.Copying;
     using Melbetix.Infrastructure.ConnectToRc;
     using ValbevexRequestConfiguration = Solmeren.WsTest.Configuration.ValbevexRequestConfiguration;
     using DevExpress.XtraLayout;
     using DevExpress.XtraRichEdit.API.Native.Implementation;
 
-    using Application = Solmeren.Diagnostics.Application;
 
     public partial class Form1 : RibbonForm
     {
@@ -148,19 +142,19 @@ namespace Solmeren.WsTest
                                 enviromentNode.ToolTipText = en.EnviromentConfigurationData.Security.GetSecurityType.ToString();
                                 switch (en.EnviromentConfigurationData.Security.GetSecurityType)
                                 {
-                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.UsernameSecurity:
+                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.userName:
                                         enviromentNode.ImageIndex = 7;
                                         enviromentNode.SelectedImageIndex = 13;
                                         break;
-                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.X509Security:
+                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.certificate:
                                         enviromentNode.ImageIndex = 5;
                                         enviromentNode.SelectedImageIndex = 13;
                                         break;
-                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.ValbevexNativeSecurity:
+                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.external:
                                         enviromentNode.ImageIndex = 9;
                                         enviromentNode.SelectedImageIndex = 13;
                                         break;
-                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.NONE:
+                                    case global::Melbetix.Request.WsTest.BL.Configuration.EnviromentSecurity.SecurityType.anonymous:
                                         enviromentNode.ImageIndex = 11;
                                         enviromentNode.SelectedImageIndex = 13;
                                         break;

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using VALBEVEX.XMLSchemas.VALBEVEX_v1_0;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTreeList;
-using Melbetix.Request.WsTest.BL.Models.Wizzard;
 using Timer = System.Windows.Forms.Timer;
 using System.Runtime.InteropServices;
 using Solmeren.WsTest.My;

@@ -235,12 +235,6 @@ namespace Solmeren.WsTest
         {
         }
 
-        private void SimpleButton1_Click_1(object sender, EventArgs e)
-        {
-            using (var experiment = new Experimentcs())
-                   experiment.ShowDialog();
-        }
-
         /// <summary>
         /// Starts a stress test for selected invocation
         /// </summary>

@@ -1,6 +1,4 @@
-using Solmeren.WsTest.My.Dlg;
 using Solmeren.WsTest.My.MyDockManager;
-using Solmeren.WsTest.Viewer;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -20,7 +18,6 @@ using System.Windows.Forms;
 using Melbetix.Infrastructure.ConnectToRc;
 using Melbetix.Request.WsTest.BL;
 using Melbetix.Request.WsTest.BL.Configuration;
-using Web = Melbetix.Request.WsTest.Domain.Web;
 
 namespace Solmeren.WsTest
 {

@@ -1,6 +1,5 @@
 using Solmeren.WsTest.Configuration;
 
-using ComponentModelExt;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -26,7 +25,6 @@ using VALBEVEX.XMLSchemas.VALBEVEX_v1_0;
 
 using Microsoft.Win32;
 
-using StringFormatExt;
 
 using System;
 using System.Drawing;
@@ -38,12 +36,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Windows;
 
 using Melbetix.Request.WsTest.BL.Configuration;
-using Melbetix.Request.WsTest.Domain;
 
-using XmlExt;
 using Point = System.Drawing.Point;
 using Exception = System.Exception;
-using Solmeren.WsTest.Viewer;
 
 namespace Solmeren.WsTest
 {

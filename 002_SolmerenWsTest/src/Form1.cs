@@ -470,7 +470,7 @@ namespace Solmeren.WsTest
             }
         }
 
-        public void OpenFile(string filePath)
+        public void OpenFile(string filePath = null)
         {
             try
             {

@@ -371,7 +371,7 @@ namespace Solmeren.WsTest.My
                 // The exception text is recorded as an error in the response, so the error list
                 // raised through ValbevexResponseChanged shows the failure together with the message
                 // box.
-                this.ValbevexResponse.AddError(Res.URNIVIS100001ISSEPSWStestV19ER999, exceptionMessage);
+                this.ValbevexResponse.AddError(Res.URNIVIS100001ISSEPSWStestV19ER999, exceptionMessage, VALBEVEX.XMLSchemas.VALBEVEX_v1_0.EventType.error);
                 LogUtil.Write(Res.ServiceCallingError, ex);
                 System.Windows.Forms.MessageBox.Show(string.Format(CultureInfo.InvariantCulture, Res.ServiceCallingError0, ex.Message), Res.ServiceCallingError, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
             }
@@ -491,7 +491,7 @@ namespace Solmeren.WsTest.My
                 EServiceLbl.Text = strTest;
                 NextMilestoneIdEdit.Text = valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.NextMilestoneID != null ? valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.NextMilestoneID.ToString() : string.Empty;
                 TestCheckBox.Checked = valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.TestSpecified == true &&
-                    valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.Test == VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.True;
+                    valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.Test == VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.Item1;
                 StartTransaction.Checked = valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.StartTransaction != null && valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.StartTransaction == true;
                 corGen.Checked = valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.IsCorrelationIdAutoInc != null && valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.IsCorrelationIdAutoInc == true; ;
                 MilestoneIdEdit.Text = valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.MilestoneID != null ? valbevexRequest.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.MilestoneID.ToString() : string.Empty;
@@ -642,15 +642,15 @@ namespace Solmeren.WsTest.My
 
                         if (TestCheckBox.Checked)
                         {
-                            test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Test = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.True;
+                            test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Test = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.Item1;
                             test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.TestSpecified = true;
                         }
                         else
                         {
-                            // Test keeps the value True in both branches. Only TestSpecified
+                            // Test keeps the value Item1 ("1") in both branches. Only TestSpecified
                             // decides whether the element is serialized, following the
                             // XmlSerializer *Specified convention.
-                            test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Test = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.True;
+                            test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Test = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.TestType.Item1;
                             test.ValbevexRequestConfigurationOption.ValbevexRequest.Header.TestSpecified = false;
                         }
 
@@ -1435,7 +1435,7 @@ namespace Solmeren.WsTest.My
                                     this.ValbevexErrorList.Error[errorIndex] = new VALBEVEX.XMLSchemas.VALBEVEX_v1_0.ErrorStructure()
                                     {
                                         Description = error,
-                                        Severity = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.EventType.Error
+                                        Severity = VALBEVEX.XMLSchemas.VALBEVEX_v1_0.EventType.error
                                     };
 
                                     errorIndex++;

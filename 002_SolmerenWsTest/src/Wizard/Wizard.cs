@@ -207,7 +207,7 @@ namespace Solmeren.WsTest.Wizard
 
         /// <summary>
         /// The external sign-in tile is shown only when the chosen environment has a non-empty
-        /// ExternalGatewayUrl. Every other outcome hides it, including a missing file.
+        /// lvpSts. Every other outcome hides it, including a missing file.
         /// </summary>
         private void EnviromentPreloadCmb_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -216,7 +216,7 @@ namespace Solmeren.WsTest.Wizard
                 ConfigurationStructure config = ConfigurationStructure.LoadFromFile(Config.FileName);
                 if (config != null)
                 {
-                    if (!string.IsNullOrEmpty(EnviromentPreloadCmb.Text) && config.ConfigurationData?.Any(x => x.Enviroment == EnviromentPreloadCmb.Text && x.Field == FiledsType.ExternalGatewayUrl && !string.IsNullOrEmpty(x.Url)) == true)
+                    if (!string.IsNullOrEmpty(EnviromentPreloadCmb.Text) && config.ConfigurationData?.Any(x => x.Enviroment == EnviromentPreloadCmb.Text && x.Field == FiledsType.lvpSts && !string.IsNullOrEmpty(x.Url)) == true)
                     {
                         ExternalPage.Visible = true;
                         return;
@@ -367,21 +367,21 @@ namespace Solmeren.WsTest.Wizard
                     if (LoginSelection.SelectedItem == ExternalPage)
                     {
                         // Both URLs come from the preset. new Uri throws if either lookup returned
-                        // null, so external sign-in needs ExternalGatewayUrl and HiddenUrl set for
+                        // null, so external sign-in needs lvpSts and lvpStsRealm set for
                         // the chosen environment.
-                        enviromentSecurity = new EnviromentSecurity(new Uri(Setvalues(config, FiledsType.ExternalGatewayUrl)), this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, new Uri(Setvalues(config, FiledsType.HiddenUrl)));
+                        enviromentSecurity = new EnviromentSecurity(new Uri(Setvalues(config, FiledsType.lvpSts)), this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, new Uri(Setvalues(config, FiledsType.lvpStsRealm)));
                     }
 
                     Form1.EnviromentsList.EnviromentsListData.Add(new EnvironmentData(this.EnviromentName.Text, 
-                        Setvalues(config, FiledsType.ServiceUrl),
-                        Setvalues(config, FiledsType.TestServiceUrl),
-                        Setvalues(config, FiledsType.UtilityServicesUrl),
-                        Setvalues(config, FiledsType.Destinations),
-                        Setvalues(config, FiledsType.SoapHeaderVerb),
-                        Setvalues(config, FiledsType.SoapHeaderHeader), 
+                        Setvalues(config, FiledsType.request),
+                        Setvalues(config, FiledsType.sts),
+                        Setvalues(config, FiledsType.resourceCatalog),
+                        Setvalues(config, FiledsType.isServiceCatalog),
+                        Setvalues(config, FiledsType.eServiceCatalog),
+                        Setvalues(config, FiledsType.authCatalog), 
                         enviromentSecurity,
                         null,
-                        Setvalues(config, FiledsType.DefaultSignatureContext),
+                        Setvalues(config, FiledsType.appliesTo),
                         true
                         ));
                     // The list was reset to empty just above and one entry was added, so
@@ -449,7 +449,7 @@ namespace Solmeren.WsTest.Wizard
                                 ValbevexRequest = valbevexRequest,
                                 StartTransaction = true,
                                 IsDestinationConfigurable = true
-                            }, TestType.Test, null, true),
+                            }, Configuration.TestType.Test, null, true),
                             Use = true
                         });
                     }
@@ -457,7 +457,7 @@ namespace Solmeren.WsTest.Wizard
                     {
                         Form1.EnviromentsList.EnviromentsListData.FirstOrDefault().TestList.Add(new UseTestData()
                         {
-                            TestData = new Test(Res.Test_ + DateTime.Now.ToString("yyyy.MM.dd_HHmmss"), string.Empty, null, TestType.Test, null, true),
+                            TestData = new Test(Res.Test_ + DateTime.Now.ToString("yyyy.MM.dd_HHmmss"), string.Empty, null, Configuration.TestType.Test, null, true),
                             Use = true
                         });
 
@@ -670,25 +670,25 @@ namespace Solmeren.WsTest.Wizard
                             ConfigurationStructure config = ConfigurationStructure.LoadFromFile(Config.FileName);
                             if (config?.ConfigurationData?.Count > 0)
                             {
-                                externalServiceUri = Setvalues(config, FiledsType.ExternalGatewayUrl);
+                                externalServiceUri = Setvalues(config, FiledsType.lvpSts);
 
                                 // The sign-in form is opened only when the preset has a gateway
-                                // URL and no token has been stored yet. HiddenUrl is passed to new
+                                // URL and no token has been stored yet. lvpStsRealm is passed to new
                                 // Uri unchecked, so a preset without it throws here.
                                 if (!string.IsNullOrEmpty(externalServiceUri) && this.LvpToken.Tag == null)
                                 {
-                                    var enviromentSecurity = new EnviromentSecurity(new Uri(Setvalues(config, FiledsType.ExternalGatewayUrl)), this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, new Uri(Setvalues(config, FiledsType.HiddenUrl)));
+                                    var enviromentSecurity = new EnviromentSecurity(new Uri(Setvalues(config, FiledsType.lvpSts)), this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, new Uri(Setvalues(config, FiledsType.lvpStsRealm)));
 
                                     using (var logOnForm = new LogOnForm(new EnvironmentData(this.EnviromentName.Text,
-                                        Setvalues(config, FiledsType.ServiceUrl),
-                                        Setvalues(config, FiledsType.TestServiceUrl),
-                                        Setvalues(config, FiledsType.UtilityServicesUrl),
-                                        Setvalues(config, FiledsType.Destinations),
-                                        Setvalues(config, FiledsType.SoapHeaderVerb),
-                                        Setvalues(config, FiledsType.SoapHeaderHeader),
+                                        Setvalues(config, FiledsType.request),
+                                        Setvalues(config, FiledsType.sts),
+                                        Setvalues(config, FiledsType.resourceCatalog),
+                                        Setvalues(config, FiledsType.isServiceCatalog),
+                                        Setvalues(config, FiledsType.eServiceCatalog),
+                                        Setvalues(config, FiledsType.authCatalog),
                                         enviromentSecurity,
                                         null,
-                                        Setvalues(config, FiledsType.DefaultSignatureContext),
+                                        Setvalues(config, FiledsType.appliesTo),
                                         true
                                         ), this.resource))
                                     {

@@ -1,0 +1,82 @@
+namespace Solmeren.WsTest.Configuration
+{
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The program's settings file (Config.FileName): the last opened project, the skin, the
+    /// default folder for new projects, the REST caching settings and the environment presets.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [XmlType(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100001/ConfigData/v1-0")]
+    [XmlRoot(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100001/ConfigData/v1-0", IsNullable = false)]
+    public class ConfigurationStructure
+    {
+        /// <summary>
+        /// Path of the project open at exit, URL-encoded.
+        /// </summary>
+        public string LastFile { get; set; }
+
+        public string SkinName { get; set; }
+
+        /// <summary>
+        /// Folder where new project files are put (Config.DefaultDirecory).
+        /// </summary>
+        public string DefaultDirectory { get; set; }
+
+        public CachingSettingsStructure CachingSettings { get; set; }
+
+        /// <summary>
+        /// Environment presets: one entry per preset name and field.
+        /// </summary>
+        public List<ConfigurationEnvStructure> ConfigurationData { get; set; }
+
+        public static ConfigurationStructure LoadFromFile(string fileName)
+        {
+            using (var stream = File.OpenRead(fileName))
+            {
+                return (ConfigurationStructure)new XmlSerializer(typeof(ConfigurationStructure)).Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// Writes the whole structure, replacing the file; its folder is created when missing.
+        /// </summary>
+        public void SaveToFile(string fileName)
+        {
+            var folder = Path.GetDirectoryName(Path.GetFullPath(fileName));
+            Directory.CreateDirectory(folder);
+            using (var stream = File.Create(fileName))
+            {
+                new XmlSerializer(typeof(ConfigurationStructure)).Serialize(stream, this);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Whether the catalogue lookups are cached and for how long (a TimeSpan text, hh:mm:ss).
+    /// </summary>
+    [System.SerializableAttribute()]
+    [XmlType(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100001/ConfigData/v1-0")]
+    public class CachingSettingsStructure
+    {
+        public bool UseCaching { get; set; }
+
+        public string CachingTime { get; set; }
+    }
+
+    /// <summary>
+    /// One address of an environment preset; Url is URL-encoded.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [XmlType(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100001/ConfigData/v1-0")]
+    public class ConfigurationEnvStructure
+    {
+        public string Enviroment { get; set; }
+
+        public FiledsType Field { get; set; }
+
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.XtraPrinting (DevExpress WinForms).
+namespace DevExpress.XtraPrinting
+{
+    // The project only imports this namespace.
+    internal static class NamespaceHolder { }
+}
