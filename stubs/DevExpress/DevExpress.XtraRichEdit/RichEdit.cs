@@ -151,6 +151,7 @@ namespace DevExpress.XtraRichEdit.API.Native
             try
             {
                 box.SelectAll();
+                box.SelectionFont = box.Font;
                 box.SelectionColor = fore;
                 box.SelectionBackColor = back;
                 for (int i = 0; i < tokens.Count; i++)
