@@ -273,8 +273,7 @@ namespace Solmeren.WsTest
                 this.edit = true;
                 this.env = env;
 
-                // An environment with Security null, or of a type not handled below, keeps the
-                // designer's tab selection.
+                // An environment with Security null keeps the designer's tab selection.
                 if (env?.EnviromentConfigurationData?.Security != null)
                 {
                     switch (env.EnviromentConfigurationData.Security.GetSecurityType)
@@ -354,6 +353,10 @@ namespace Solmeren.WsTest
 
                             this.SetRules(this.ExternalProviderPage);
                             this.LoginTabs.SelectedTabPage = this.ExternalProviderPage;
+                            break;
+                        case EnviromentSecurity.SecurityType.anonymous:
+                            this.SetRules(this.AnonymousPage);
+                            this.LoginTabs.SelectedTabPage = this.AnonymousPage;
                             break;
                     }
                 }
@@ -594,8 +597,9 @@ namespace Solmeren.WsTest
         /// </param>
         private void EnviromentForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // This re-enables the form that is active when this one closes.
-            Form.ActiveForm.Enabled = true;
+            // This re-enables the form that is active when this one closes; with none active (no
+            // window manager, e.g. under Xvfb) it re-enables this one.
+            (Form.ActiveForm ?? this).Enabled = true;
         }
 
         /// <summary>
@@ -1255,9 +1259,9 @@ namespace Solmeren.WsTest
                 }
 
                 // CreateNewFile
-                ConfigurationStructure d = new ConfigurationStructure
-                                           {
-                                               ConfigurationData =
+                // An existing file without presets keeps its other settings (last file, skin, caching).
+                ConfigurationStructure d = File.Exists(Config.FileName) ? ConfigurationStructure.LoadFromFile(Config.FileName) : new ConfigurationStructure();
+                d.ConfigurationData =
                                                    new System.Collections.Generic.List<ConfigurationEnvStructure>
                                                        {
                                                            this.GetValues(FiledsType.request,
@@ -1275,10 +1279,9 @@ namespace Solmeren.WsTest
                                                            this.GetValues(FiledsType.lvpSts,
                                                                this.LvpProvider, this.EnviromentPreloadCmb.Text), 
                                                            this.GetValues(FiledsType.lvpStsRealm, this.idpRealmTxt, this.EnviromentPreloadCmb.Text)
-                                                       }
-                                           };
+                                                       };
                 // A missing file is created here. The same path is taken when an existing file has
-                // no entries, and those contents are overwritten.
+                // no entries; its presets are replaced by this one.
                 d.SaveToFile(Config.FileName);
 
                 // The new name is added to the combo only on this path. The replace path above

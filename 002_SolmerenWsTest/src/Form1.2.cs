@@ -505,6 +505,7 @@ namespace Solmeren.WsTest
                     using (TestForm testForm = new TestForm(data.EnvIdCol.Value, this.xmlUtils))
                     {
                         testForm.ShowDialog();
+                        this.Enabled = true; // A dialog ended by Hide() leaves this form disabled under Mono.
                         // The project is marked unsaved even if the test dialog was cancelled.
                         Form1.EnviromentsList.SetUnsaved();
                         this.UpdateTreeView();
@@ -547,7 +548,7 @@ namespace Solmeren.WsTest
                         // When the Yes/No dialog is used, No always cancels, whatever the save
                         // state. With the save dialog, No means close without saving and falls
                         // through.
-                        if (Form1.EnviromentsList.IsSaved && useDialogWithSave == false)
+                        if (Form1.EnviromentsList.IsSaved)
                         {
                             return DialogResult.Cancel;
                         }
@@ -579,14 +580,14 @@ namespace Solmeren.WsTest
                 // UpdateTreeView below shows an empty tree.
                 Form1.EnviromentsList = null;
 
-                // Panel 0 is kept. Each pass removes panel 1 only if its Tag is a Guid, so a
-                // non-test panel at index 1 stops Count from shrinking and this loop never ends.
-                while (this.dockManager1.Panels.Count > 1)
+                // Panel 0 is kept; every later panel whose Tag is a Guid (a test tab) is closed and
+                // removed, from the last one down, and other panels are left open.
+                for (var i = this.dockManager1.Panels.Count - 1; i > 0; i--)
                 {
-                    if (this.dockManager1.Panels[1].Tag is Guid)
+                    if (this.dockManager1.Panels[i].Tag is Guid)
                     {
-                        this.dockManager1.Panels[1].Close();
-                        this.dockManager1.RemovePanel(this.dockManager1.Panels[1]);
+                        this.dockManager1.Panels[i].Close();
+                        this.dockManager1.RemovePanel(this.dockManager1.Panels[i]);
                     }
                 }
 

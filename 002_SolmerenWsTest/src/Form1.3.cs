@@ -293,6 +293,7 @@ namespace Solmeren.WsTest
                         UpdateTreeView();
                         break;
                 }
+                Enabled = true; // A dialog ended by Hide() leaves this form disabled under Mono.
             }
         }
         private void Eservice_EditValueChanged(object sender, EventArgs e)

@@ -62,7 +62,7 @@ namespace Solmeren.WsTest
                         // A cut hands an open tab of the old test over to the new id so the tab
                         // stays in step with the tree; a copy leaves the old tab as it is.
                         var newTestId = TestId.Paste(tmpSelectedNode.EnvIdCol);
-                        SetNewId(TestId.Copy == MovingType.CopyinStyle.CutTest, newTestId, TestId.TestId.Value, tmpSelectedNode.EnvIdCol.Value);
+                        SetNewId(TestId.Copy != MovingType.CopyinStyle.CutTest, newTestId, TestId.TestId.Value, tmpSelectedNode.EnvIdCol.Value);
                         if (treeView1.Nodes != null)
                         {
                             foreach (var item in treeView1.Nodes.All())
@@ -206,9 +206,9 @@ namespace Solmeren.WsTest
         }
 
         /// <summary>
-        /// On a cut, the copy flag is true and the open tab showing oldTestId is re-tagged and
-        /// re-pointed at newTestId in enviromentId. Only root panels are searched. When the flag is
-        /// false nothing happens, whatever the comment inside says.
+        /// On a cut (copy false) the open tab showing oldTestId is re-tagged and re-pointed at
+        /// newTestId in enviromentId; on a copy (copy true) nothing happens. Only root panels are
+        /// searched.
         /// </summary>
         private void SetNewId(bool copy, Guid newTestId, Guid oldTestId, Guid enviromentId)
         {
@@ -281,6 +281,7 @@ namespace Solmeren.WsTest
                                 // constructor throw.
                                 using (var test2 = new TestForm(test?.TestData, data.EnvIdCol.Value, xmlUtils, getIsServicesData, new Uri(environmentData != null ? environmentData.FirstOrDefault()?.EnviromentConfigurationData?.IsServiceCatalog : null), configurationHelper, test?.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.Destination))
                                     test2.ShowDialog();
+                            this.Enabled = true; // A dialog ended by Hide() leaves this form disabled under Mono.
                             if (dockManager1.Panels?.Count > 0 && dockManager1.Panels.Any(x => x.Tag is Guid && (Guid)x.Tag == test.TestData.Id.UUID))
                             {
                                 var tab = dockManager1.Panels.FirstOrDefault(x => x.Tag is Guid && (Guid)x.Tag == test.TestData.Id.UUID);
@@ -357,8 +358,7 @@ namespace Solmeren.WsTest
 
         /// <summary>
         /// Shows every panel as a tab, then closes and removes each Guid-tagged panel after the
-        /// first. The loop only ends when every panel after the first is Guid-tagged; if one is
-        /// not, it never ends.
+        /// first; other panels stay open.
         /// </summary>
         private void TestsbarButton_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -371,12 +371,12 @@ namespace Solmeren.WsTest
                 }
             }
 
-            while (dockManager1.Panels.Count > 1)
+            for (var i = dockManager1.Panels.Count - 1; i > 0; i--)
             {
-                if (dockManager1.Panels[1].Tag is Guid)
+                if (dockManager1.Panels[i].Tag is Guid)
                 {
-                   dockManager1.Panels[1].Close();
-                    dockManager1.RemovePanel(dockManager1.Panels[1]);
+                   dockManager1.Panels[i].Close();
+                    dockManager1.RemovePanel(dockManager1.Panels[i]);
                 }
             }
         }

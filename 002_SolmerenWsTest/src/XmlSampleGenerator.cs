@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 using Melbetix.Request.WsTest.BL;
@@ -12,7 +13,7 @@ namespace Solmeren.WsTest
     /// <summary>
     /// Writes a sample instance of one global element of a schema: every element of a sequence or
     /// all group once (at least minOccurs times), the first branch of a choice, every attribute,
-    /// and a value of each simple type that its enumeration, range and length facets allow.
+    /// and a value of each simple type that its enumeration, pattern, range and length facets allow.
     /// Wildcards are marked with a comment.
     /// </summary>
     public class XmlSampleGenerator
@@ -107,6 +108,15 @@ namespace Solmeren.WsTest
                 return enumeration.Value;
             }
 
+            var pattern = facets.OfType<XmlSchemaPatternFacet>().FirstOrDefault();
+            if (pattern != null)
+            {
+                var sample = new StringBuilder();
+                int at = 0;
+                PatternValue(pattern.Value, ref at, sample);
+                return sample.ToString();
+            }
+
             var code = datatype?.TypeCode ?? XmlTypeCode.String;
             string value;
             switch (code)
@@ -170,6 +180,72 @@ namespace Solmeren.WsTest
             }
 
             return value;
+        }
+
+        /// <summary>
+        /// Writes a string the pattern matches: each atom its least number of times (once for +),
+        /// the first character of a class and the first branch of an alternation.
+        /// </summary>
+        private static void PatternValue(string p, ref int i, StringBuilder sample)
+        {
+            while (i < p.Length && p[i] != ')')
+            {
+                if (p[i] == '|')
+                {
+                    for (int depth = 0; i < p.Length && (depth > 0 || p[i] != ')'); i++)
+                    {
+                        depth += p[i] == '(' ? 1 : p[i] == ')' ? -1 : 0;
+                        i += p[i] == '\\' ? 1 : 0;
+                    }
+
+                    return;
+                }
+
+                var atom = new StringBuilder();
+                if (p[i] == '(')
+                {
+                    i++;
+                    PatternValue(p, ref i, atom);
+                    i++;
+                }
+                else if (p[i] == '[')
+                {
+                    // A negated class gets a letter.
+                    atom.Append(Character(p[i + 1] == '^' ? "a" : p.Substring(i + 1, 2)));
+                    i = p.IndexOf(']', i + 2) + 1;
+                }
+                else
+                {
+                    atom.Append(Character(p.Substring(i, Math.Min(2, p.Length - i))));
+                    i += p[i] == '\\' ? 2 : 1;
+                }
+
+                int count = 1;
+                if (i < p.Length && (p[i] == '?' || p[i] == '*' || p[i] == '+'))
+                {
+                    count = p[i++] == '+' ? 1 : 0;
+                }
+                else if (i < p.Length && p[i] == '{')
+                {
+                    count = int.Parse(p.Substring(i + 1, p.IndexOf('}', i) - i - 1).Split(',')[0], CultureInfo.InvariantCulture);
+                    i = p.IndexOf('}', i) + 1;
+                }
+
+                sample.Insert(sample.Length, atom.ToString(), count);
+            }
+        }
+
+        /// <summary>
+        /// A character that the pattern character or escape (such as \d) at the start of text matches.
+        /// </summary>
+        private static char Character(string text)
+        {
+            if (text[0] != '\\')
+            {
+                return text[0] == '.' ? 'a' : text[0];
+            }
+
+            return text[1] == 'd' ? '1' : "sWIC".IndexOf(text[1]) >= 0 ? ' ' : "wicDS".IndexOf(text[1]) >= 0 ? 'a' : text[1];
         }
 
         private string Message(string key)

@@ -996,7 +996,7 @@ namespace Solmeren.WsTest.My
                 if (uID.ShortName != null)
                 {
                     qualifiedName = new XmlQualifiedName(
-                        uID.ShortName,
+                        uID.ID ?? uID.ShortName,
                         pathElement);
                 }
                 else

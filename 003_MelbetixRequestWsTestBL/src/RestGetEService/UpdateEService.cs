@@ -90,7 +90,7 @@ namespace Melbetix.Request.WsTest.BL.RestGetEService
                     var webResponse = (HttpWebResponse)httpWebRequest.GetResponse();
                     if (webResponse.StatusCode == HttpStatusCode.OK)
                     {
-                        var responseStream = webResponse.GetResponseStream();
+                        using var responseStream = webResponse.GetResponseStream();
 
                         var xmldoc = new System.Xml.XmlDocument();
                         xmldoc.Load(responseStream);

@@ -178,11 +178,13 @@ namespace DevExpress.XtraBars
             BeforePopup?.Invoke(this, e);
             return !e.Cancel;
         }
-        /// <summary>Shows the menu at a screen point.</summary>
+        static ContextMenuStrip shown;
+        /// <summary>Shows the menu at a screen point, closing a popup menu still open.</summary>
         public void ShowPopup(Point point)
         {
             if (!RaiseBeforePopup()) return;
-            var strip = new ContextMenuStrip();
+            shown?.Close();
+            var strip = shown = new ContextMenuStrip();
             ItemLinks.Fill(strip.Items, (object)Ribbon ?? this, true);
             strip.Closed += (s, e) => strip.BeginInvoke(new Action(strip.Dispose));
             strip.Show(point);

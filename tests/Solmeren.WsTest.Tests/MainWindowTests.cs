@@ -1,0 +1,409 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading.Tasks;
+using Solmeren.Diagnostics.DiagnosticTools;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Melbetix.Infrastructure.ConnectToRc;
+using Melbetix.Request.WsTest.BL;
+using Melbetix.Request.WsTest.BL.Configuration;
+using Melbetix.Request.WsTest.BL.RestAuthority;
+using Melbetix.Request.WsTest.BL.RestGetEService;
+using Melbetix.Request.WsTest.BL.RestGetISService;
+using Melbetix.Request.WsTest.BL.Wcf;
+using Melbetix.Request.WsTest.Iok;
+using Solmeren.WsTest.CacheHelper;
+using Solmeren.WsTest.Configuration;
+using Solmeren.WsTest.Copying;
+using VALBEVEX.StandInServer;
+using Xunit;
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace Solmeren.WsTest.Tests
+{
+    static class Isolation
+    {
+        /// <summary>The program keeps its settings, history and cache under LocalApplicationData ($XDG_DATA_HOME under Mono): tests get their own.</summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void OwnSettingsFolder() =>
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "wstest-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id));
+    }
+
+    /// <summary>The main window's jobs (Form1 and its dialogs), through the handlers the ribbon, tree and menus call.</summary>
+    [Collection("Form1.EnviromentsList")]
+    public class MainWindowTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        static readonly Guid Person = new Guid("9e501148-c40b-4951-a969-7fea8bf53bc9");
+        readonly string dir = Path.Combine(Path.GetTempPath(), "wstest-" + Guid.NewGuid().ToString("N"));
+        readonly string wst;
+        readonly List<Form> forms = new List<Form>();
+
+        public MainWindowTests()
+        {
+            Directory.CreateDirectory(this.dir);
+            var root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "stubs", "StandIn.wst")))
+                root = Path.GetDirectoryName(root);
+            this.wst = Path.Combine(this.dir, "StandIn.wst");
+            File.Copy(Path.Combine(root, "stubs", "StandIn.wst"), this.wst);
+            File.Delete(Config.FileName);
+            File.Delete(Config.GetHistoryFile);
+            Form1.EnviromentsList = null;
+        }
+
+        public void Dispose()
+        {
+            this.forms.ForEach(f => f.Dispose());
+            Form1.EnviromentsList = null;
+            Directory.Delete(this.dir, true);
+        }
+
+        /// <summary>Runs an action, answering each message box it shows; returns the boxes' captions.</summary>
+        static List<string> Answer(DialogResult answer, Action action)
+        {
+            var seen = new List<string>();
+            using (var timer = new Timer { Interval = 30 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in new ArrayList(Application.OpenForms))
+                        if (f.Modal && f.GetType().FullName.Contains("MessageBox")) { seen.Add(f.Text); f.DialogResult = answer; }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        /// <summary>The services and main window as Program.Main builds them.</summary>
+        Form1 NewForm1()
+        {
+            var cache = new CacheManager1(new TimeSpan(2, 0, 0));
+            IMessageBox messageBox = new MessageBoxHelper();
+            ILogger logger = new Logger();
+            IResource resource = new ResourceGet();
+            IResourceCatalogueContract catalogue = new ResourceCatalogueClient();
+            Form1 form = null;
+            Answer(DialogResult.OK, () => form = new Form1(cache, messageBox, logger, new ConfigurationHelper(messageBox), new UpdateEService(cache, messageBox, logger, resource),
+                resource, new GetAuthority(cache), new GetIsServicesData(cache, messageBox, resource), new XmlUtils(messageBox, logger, resource),
+                new ExternalLoginForm(resource), catalogue, new BusinesService(resource), new Validation(catalogue)));
+            this.forms.Add(form);
+            return form;
+        }
+
+        static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, Any).GetValue(owner);
+
+        static object Call(object owner, string method, params object[] args) =>
+            owner.GetType().GetMethods(Any).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(owner, args);
+
+        /// <summary>A ribbon, menu or key handler, as clicked.</summary>
+        static void Click(Form1 form, string handler) => Call(form, handler, form, null);
+
+        static void Select(Form1 form, string text)
+        {
+            var tree = Field<TreeView>(form, "treeView1");
+            tree.SelectedNode = tree.Nodes.All().First(n => n.Text == text);
+        }
+
+        static EnvironmentData Env(int i) => Form1.EnviromentsList.EnviromentsListData[i];
+
+        static XmlUtils Xml() => new XmlUtils(new MessageBoxHelper(), new Logger(), new ResourceGet());
+
+        static T Set<T>(object form, string name, string text) where T : Control
+        {
+            var control = Field<T>(form, name);
+            control.Text = text;
+            return control;
+        }
+
+        [Fact]
+        public void StartUp_ExitWritesTheLastFile_NextStartReopensIt()
+        {
+            var first = this.NewForm1();
+            first.OpenFile(this.wst);
+            var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            var boxes = Answer(DialogResult.Yes, () => Call(first, "Form1_FormClosing", first, closing));
+
+            Assert.Equal(new[] { Res.Confirmation }, boxes);
+            Assert.False(closing.Cancel);
+            Assert.Null(Form1.EnviromentsList);
+            Assert.Equal(this.wst, WebUtility.UrlDecode(ConfigurationStructure.LoadFromFile(Config.FileName).LastFile));
+
+            var next = this.NewForm1();
+
+            Assert.Equal(this.wst, (string)Form1.EnviromentsList.FilePath);
+            Assert.Equal(new[] { "StandIn.wst", Env(0).Name, "Person lookup through the gateway", "Echo straight to the IS service" },
+                Field<TreeView>(next, "treeView1").Nodes.All().Select(n => n.Text));
+        }
+
+        [Fact]
+        public void Save_ThenLoad_KeepsTheEdits()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            Env(0).TestList[0].TestData.Name = "Saved name";
+            Form1.EnviromentsList.SetUnsaved();
+
+            Click(form, "SaveToFileBtn_ItemClick");
+            Assert.True(Form1.EnviromentsList.IsSaved);
+            form.OpenFile(this.wst);
+
+            Assert.Equal("Saved name", Env(0).TestList[0].TestData.Name);
+            Assert.Equal(2, Env(0).TestList.Count);
+        }
+
+        [Fact]
+        public void Environment_AddEditDelete_ThroughEnviromentForm()
+        {
+            Config.DefaultDirecory = this.dir;
+            EnviromentForm add = null;
+            Answer(DialogResult.OK, () => add = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
+            this.forms.Add(add);
+            Set<TextEdit>(add, "NameTextEdit", "Env B");
+            foreach (var field in new[] { "requestServiceEdit", "stsTextEdit", "appliesToTxt", "ResourceCatalogTxt", "ISServiceCatalog", "EServiceHyperLinkEdit1", "authorityCbx" })
+                Set<TextEdit>(add, field, "http://127.0.0.1:1/" + field);
+            Field<XtraTabControl>(add, "LoginTabs").SelectedTabPage = Field<XtraTabPage>(add, "AnonymousPage");
+            Call(add, "AddEnviroment_Click", add, EventArgs.Empty);
+
+            Assert.StartsWith(Path.Combine(this.dir, "New_WsTest_"), ((string)Form1.EnviromentsList.FilePath).Replace('\\', Path.DirectorySeparatorChar));
+            var env = Env(0);
+            Assert.Equal("http://127.0.0.1:1/ISServiceCatalog", env.EnviromentConfigurationData.IsServiceCatalog);
+            Assert.Equal(EnviromentSecurity.SecurityType.anonymous, env.EnviromentConfigurationData.Security.GetSecurityType);
+
+            var edit = new EnviromentForm(env, new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml());
+            this.forms.Add(edit);
+            Set<TextEdit>(edit, "NameTextEdit", "Env B2");
+            Call(edit, "AddEnviroment_Click", edit, EventArgs.Empty);
+
+            Assert.Same(env, Env(0));
+            Assert.Equal("Env B2", env.Name);
+            Assert.Equal(EnviromentSecurity.SecurityType.anonymous, env.EnviromentConfigurationData.Security.GetSecurityType);
+
+            var form = this.NewForm1();
+            form.UpdateTreeView();
+            Select(form, "Env B2");
+            Assert.Equal(new[] { Res.Confirmation }, Answer(DialogResult.Yes, () => Click(form, "DeleteAllBtn_ItemClick")));
+            Assert.Empty(Form1.EnviromentsList.EnviromentsListData);
+        }
+
+        [Fact]
+        public void Test_AddAndEdit_ThroughTestForm_WithTheStandInCatalogue()
+        {
+            int port;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            File.WriteAllText(this.wst, File.ReadAllText(this.wst).Replace("127.0.0.1:8090", "127.0.0.1:" + port));
+            using (StandInServer.Start(port))
+            {
+                var form = this.NewForm1();
+                form.OpenFile(this.wst);
+                var env = Env(0);
+                var add = new TestForm(env.Id.UUID, Xml());
+                this.forms.Add(add);
+                Set<TextEdit>(add, "NameTextEdit", "Added");
+                Call(add, "SimpleButton1_Click", add, EventArgs.Empty);
+
+                var added = env.TestList.Last().TestData;
+                Assert.Equal("Added", added.Name);
+                Assert.NotNull(added.ValbevexRequestConfigurationOption.ValbevexRequest);
+
+                var echo = env.TestList[1].TestData;
+                var cache = new CacheManager1(new TimeSpan(2, 0, 0));
+                cache.RemoveCache("127001ISServices");
+                var mb = new MessageBoxHelper();
+                var edit = new TestForm(echo, env.Id.UUID, Xml(), new GetIsServicesData(cache, mb, new ResourceGet()), new Uri(env.EnviromentConfigurationData.IsServiceCatalog),
+                    new ConfigurationHelper(mb), echo.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Destination);
+                this.forms.Add(edit);
+                Call(edit, "TestForm_Load", edit, EventArgs.Empty);
+                Assert.Equal("http://127.0.0.1:" + port + "/ISS/Echo.svc", Field<Label>(edit, "label1").Text);
+                Set<TextEdit>(edit, "NameTextEdit", "Echo edited");
+                Call(edit, "SimpleButton1_Click", edit, EventArgs.Empty);
+
+                Assert.Equal("Echo edited", env.TestList[1].TestData.Name);
+                Assert.True(env.TestList[1].TestData.UseCatalogAdress);
+            }
+        }
+
+        [Fact]
+        public void CopyCutPaste_OfTestsAndEnvironments_ThroughTheTreeMenu()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            Select(form, Env(0).Name);
+            Click(form, "CopyAllBtn_ItemClick");
+            Select(form, "StandIn.wst");
+            Click(form, "PasteAllBtn_ItemClick");
+
+            Assert.Equal(2, Form1.EnviromentsList.EnviromentsListData.Count);
+            Assert.StartsWith(Env(0).Name + "_", Env(1).Name);
+            Assert.All(Env(1).TestList, t => Assert.NotEqual(Person, t.TestData.Id.UUID));
+
+            var tab = Field<DockManager>(form, "dockManager1").AddPanel(DockingStyle.Fill);
+            tab.Tag = Person;
+            Select(form, "Person lookup through the gateway");
+            Click(form, "CutAllBtn_ItemClick");
+            Select(form, Env(1).Name);
+            Click(form, "PasteAllBtn_ItemClick");
+
+            Assert.Single(Env(0).TestList);
+            var moved = Env(1).TestList.Last().TestData;
+            Assert.StartsWith("Person lookup through the gateway_", moved.Name);
+            Assert.Equal(moved.Id.UUID, tab.Tag);
+            Assert.False(Form1.EnviromentsList.IsSaved);
+
+            Select(form, "Echo straight to the IS service");
+            Click(form, "CopyAllBtn_ItemClick");
+            Select(form, Env(0).Name);
+            Click(form, "PasteAllBtn_ItemClick");
+            Assert.Equal(2, Env(0).TestList.Count);
+            Assert.Equal(moved.Id.UUID, tab.Tag);
+        }
+
+        [Fact]
+        public void MovingType_Paste_Rules()
+        {
+            Form1.EnviromentsList = Helper.ReadFromBinaryFile<EnviromentsList>(this.wst);
+            var env = Env(0).Id.UUID;
+
+            var cut = new MovingType(env, Person, MovingType.CopyinStyle.CutTest);
+            Assert.Equal(Res.CanNotCutToThisEnviroment, Assert.Throws<InvalidOperationException>(() => cut.Paste(env)).Message);
+            Assert.Equal(2, Env(0).TestList.Count);
+
+            Assert.Equal(Res.PasteIsNotCompleated, Assert.Throws<InvalidOperationException>(() => new MovingType(env, null, MovingType.CopyinStyle.CutEnviroment).Paste(null)).Message);
+
+            Env(0).TestList[0].TestData.Name = "Run 2024.01.02";
+            new MovingType(env, Person, MovingType.CopyinStyle.CopyTest).Paste(env);
+            Assert.Equal("Run 2024.01.02", Env(0).TestList[2].TestData.Name);
+
+            var copy = new MovingType(env, Person, MovingType.CopyinStyle.CopyTest);
+            Form1.EnviromentsList.EnviromentsListData.Clear();
+            Assert.Equal(Res.CanNotPasteThisTest, Assert.Throws<InvalidOperationException>(() => copy.Paste(env)).Message);
+        }
+
+        [Fact]
+        public void ClosingTabs_WithAPanelThatHasNoTestId_Ends()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            var docks = Field<DockManager>(form, "dockManager1");
+            var other = docks.AddPanel(DockingStyle.Fill);
+            docks.AddPanel(DockingStyle.Fill).Tag = Person;
+
+            Assert.True(Task.Run(() => Click(form, "TestsbarButton_ItemClick")).Wait(5000));
+            Assert.Equal(new[] { Field<DockPanel>(form, "MenuPanel"), other }, docks.Panels.Cast<DockPanel>());
+
+            docks.AddPanel(DockingStyle.Fill).Tag = Person;
+            Assert.True(Task.Run(() => Answer(DialogResult.Yes, () => Call(form, "CloseProjects", true))).Wait(5000));
+            Assert.Equal(2, docks.Panels.Count);
+            Assert.Null(Form1.EnviromentsList);
+        }
+
+        [Fact]
+        public void CloseProject_Rules()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            object result = null;
+            Assert.Equal(new[] { Res.Confirmation }, Answer(DialogResult.No, () => result = Call(form, "CloseProjects", false)));
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.NotNull(Form1.EnviromentsList);
+
+            var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Answer(DialogResult.No, () => Call(form, "Form1_FormClosing", form, closing));
+            Assert.True(closing.Cancel);
+
+            Env(0).Name = "Unsaved change";
+            Form1.EnviromentsList.SetUnsaved();
+            Answer(DialogResult.Yes, () => Assert.Equal(DialogResult.Yes, Call(form, "CloseProjects", true)));
+            Assert.Contains("Unsaved change", File.ReadAllText(this.wst));
+            Assert.Equal(DialogResult.Yes, Call(form, "CloseProjects", true));
+        }
+
+        [Fact]
+        public void Settings_ThePresetAndTheDialog_KeepEachOther()
+        {
+            new ConfigurationStructure { LastFile = WebUtility.UrlEncode(this.wst) }.SaveToFile(Config.FileName);
+            EnviromentForm env = null;
+            Answer(DialogResult.OK, () => env = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
+            this.forms.Add(env);
+            Set<ComboBoxEdit>(env, "EnviromentPreloadCmb", "Local");
+            Set<TextEdit>(env, "NameTextEdit", "Env");
+            Set<TextEdit>(env, "ISServiceCatalog", "http://127.0.0.1:1/is/");
+            Call(env, "SimpleButton1_Click", env, EventArgs.Empty);
+
+            var config = new Config(false);
+            this.forms.Add(config);
+            Set<TextBox>(config, "cachingTime", "01:30:00");
+            Field<CheckBox>(config, "useCaching").Checked = false;
+            Call(config, "SaveSettings", config, EventArgs.Empty);
+
+            var saved = ConfigurationStructure.LoadFromFile(Config.FileName);
+            Assert.Equal(this.wst, WebUtility.UrlDecode(saved.LastFile));
+            Assert.Contains(saved.ConfigurationData, c => c.Enviroment == "Local" && c.Field == FiledsType.isServiceCatalog && WebUtility.UrlDecode(c.Url) == "http://127.0.0.1:1/is/");
+            Assert.Equal(Tuple.Create(false, TimeSpan.FromMinutes(90)), new ConfigurationHelper(new MessageBoxHelper()).GetCachingSettings);
+
+            Set<TextBox>(config, "cachingTime", "ninety");
+            Assert.Equal(new[] { Res.WsTestSettings }, Answer(DialogResult.OK, () => Call(config, "SaveSettings", config, EventArgs.Empty)));
+            Assert.Equal(DialogResult.None, config.DialogResult);
+        }
+
+        [Fact]
+        public void History_OpensTheRunsFileAndTest()
+        {
+            new HistoryListStructure1
+            {
+                History = new List<HistoryStructure>
+                {
+                    new HistoryStructure { TestId = Person.ToString(), TestName = "old", FileNameEncoded = WebUtility.UrlEncode(this.wst), RunDate = DateTime.Now.AddDays(-1) },
+                    new HistoryStructure { TestId = Person.ToString(), TestName = "new", FileNameEncoded = WebUtility.UrlEncode(this.wst), RunDate = DateTime.Now },
+                }
+            }.SaveToFile(Config.GetHistoryFile);
+            var history = new Config(true);
+            this.forms.Add(history);
+            var grid = Field<DataGridView>(history, "historyGrid");
+
+            Assert.Equal(new[] { "new", "old" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TestName"].Value));
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            Call(history, "OpenHistory", history, EventArgs.Empty);
+            Assert.Equal(this.wst, history.FileToOpen);
+            Assert.Equal(Person, history.TestIdToOpen);
+
+            this.NewForm1().OpenFile(history.FileToOpen);
+            Assert.Equal(this.wst, (string)Form1.EnviromentsList.FilePath);
+        }
+
+        [Fact]
+        public void UpdateCheck_UnreachableServer_IsReported()
+        {
+            var form = this.NewForm1();
+            Assert.Equal(new[] { "Update check failed" }, Answer(DialogResult.OK, () => Call(form, "AutoUpdaterOnCheckForUpdateEvent", new object[] { null })));
+        }
+
+        [Fact]
+        public void EnviromentForm_CancelWithNoActiveWindow_Closes()
+        {
+            EnviromentForm env = null;
+            Answer(DialogResult.OK, () => env = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
+            this.forms.Add(env);
+            env.Show();
+            Call(env, "CancelBtn_Click", env, EventArgs.Empty);
+            Assert.True(env.IsDisposed);
+        }
+    }
+}
