@@ -61,7 +61,7 @@ namespace Solmeren.WsTest
         /// <summary>
         /// The program's folder in the user's local application data.
         /// </summary>
-        public static string AppDirectory { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Solmeren", "WsTest");
+        private static string AppDirectory { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Solmeren", "WsTest");
 
         /// <summary>
         /// The settings file (ConfigurationStructure).

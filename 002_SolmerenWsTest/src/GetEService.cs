@@ -38,7 +38,8 @@ namespace Solmeren.WsTest
                     this.eservices.AddRange(result.Where(x => x != null).Select(ToData));
                 }
             }
-            catch (Exception ex) when (ex is System.Net.WebException || ex is InvalidOperationException || ex is UriFormatException)
+            // Network errors are reported by UpdateEService itself, which then returns null.
+            catch (Exception ex) when (ex is InvalidOperationException || ex is UriFormatException)
             {
                 this.logger.Write(Res.ServiceCallingError, ex);
                 this.messageBox.Show(string.Format(System.Globalization.CultureInfo.InvariantCulture, Res.ServiceCallingError0, ex.Message));

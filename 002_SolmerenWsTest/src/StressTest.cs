@@ -1,17 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Melbetix.Request.WsTest.BL;
 using Melbetix.Request.WsTest.BL.Configuration;
 using Melbetix.Request.WsTest.BL.RestGetISService;
 using Melbetix.Request.WsTest.BL.Wcf;
 using Solmeren.WsTest.Rest;
+using VALBEVEX.XMLSchemas;
 using static Solmeren.WsTest.Configuration.ValbevexRequestConfiguration;
 
 namespace Solmeren.WsTest
@@ -31,7 +30,6 @@ namespace Solmeren.WsTest
         /// same environment's token at the same time.
         /// </summary>
         private static readonly My.LockManager<Guid> TokenLocks = new My.LockManager<Guid>();
-        private static readonly XmlSerializer ConfigurationSerializer = new XmlSerializer(typeof(Configuration.ValbevexRequestConfiguration));
 
         private readonly IBusinesService businesService;
         private readonly IConfigurationHelper configurationHelper;
@@ -47,10 +45,8 @@ namespace Solmeren.WsTest
         private readonly Guid testId;
         private readonly List<Thread> threads = new List<Thread>();
 
-        private int activeThreads;
         private Adapter adapter;
         private int failure;
-        private bool running;
         private DateTime runStart;
         private volatile bool stopping;
         private int success;
@@ -119,7 +115,6 @@ namespace Solmeren.WsTest
             this.results.Clear();
             this.results.EnableBufferedUpdate = true;
             this.runStart = DateTime.Now;
-            this.running = true;
             this.runButton.Enabled = false;
             this.stopButton.Enabled = true;
 
@@ -130,7 +125,6 @@ namespace Solmeren.WsTest
             var pause = (int)this.offset.Value;
             var test = this.environment.TestList?.FirstOrDefault(x => x.TestData != null && x.TestData.Id == this.testId)?.TestData;
 
-            Interlocked.Increment(ref this.activeThreads);
             var starter = new Thread(() =>
             {
                 for (int i = 1; i <= count && !this.stopping; i++)
@@ -142,15 +136,12 @@ namespace Solmeren.WsTest
                         this.threads.Add(thread);
                     }
 
-                    Interlocked.Increment(ref this.activeThreads);
                     thread.Start();
                     if (sleep > 0)
                     {
                         Thread.Sleep(sleep);
                     }
                 }
-
-                Interlocked.Decrement(ref this.activeThreads);
             }) { IsBackground = true };
             lock (this.threads)
             {
@@ -168,79 +159,61 @@ namespace Solmeren.WsTest
         /// </summary>
         private void Work(int number, DateTime deadline, int pause, Configuration.Test test)
         {
-            try
+            do
             {
-                do
+                var start = DateTime.Now;
+                VALBEVEX.XMLSchemas.VALBEVEX_v1_0.VALBEVEXResponseStructure response = null;
+                string error = null;
+                var configuration = Clone(this.requestConfiguration);
+                try
                 {
-                    var start = DateTime.Now;
-                    VALBEVEX.XMLSchemas.VALBEVEX_v1_0.VALBEVEXResponseStructure response = null;
-                    string error = null;
-                    var configuration = Clone(this.requestConfiguration);
-                    try
+                    if (configuration.IsServiceCallType != ISServiceCallType.ErrorStateLinks && configuration.IsServiceCallType != ISServiceCallType.ForwardLinks)
                     {
-                        if (configuration.IsServiceCallType != ISServiceCallType.ErrorStateLinks && configuration.IsServiceCallType != ISServiceCallType.ForwardLinks)
+                        TokenLocks.Lock(this.environment.Id.UUID);
+                        try
                         {
-                            TokenLocks.Lock(this.environment.Id.UUID);
-                            try
-                            {
-                                this.adapter.CheckToken();
-                            }
-                            finally
-                            {
-                                TokenLocks.Release(this.environment.Id.UUID);
-                            }
+                            this.adapter.CheckToken();
                         }
-
-                        response = this.adapter.CallService(configuration, this.needStartTransaction, this.correlationGeneration, test?.IsServiceLinks, test?.UseCatalogAdress ?? false, this.configurationHelper.GetCachingSettings)?.Result;
-                    }
-                    catch (Exception ex) when (!(ex is OutOfMemoryException) && !(ex is ThreadAbortException))
-                    {
-                        error = (ex is AggregateException && ex.InnerException != null ? ex.InnerException : ex).Message;
+                        finally
+                        {
+                            TokenLocks.Release(this.environment.Id.UUID);
+                        }
                     }
 
-                    var answered = error == null && response != null;
-                    Interlocked.Increment(ref answered ? ref this.success : ref this.failure);
-                    var row = new StressTestData(
-                        number,
-                        start,
-                        DateTime.Now,
-                        response?.Header?.TransactionID?.ToString(),
-                        answered ? response.Header?.Result.ToString() : Configuration.Resources.Failure,
-                        string.Format(CultureInfo.InvariantCulture, Configuration.Resources.ServiceCall0, configuration.IsServiceCallType),
-                        response?.Header?.CorrelationID?.ToString(),
-                        error ?? response?.Header?.ErrorList?.FirstOrDefault(x => x != null)?.Description);
-                    lock (this.results)
-                    {
-                        this.results.Add(row);
-                    }
-
-                    if (pause > 0 && !this.stopping)
-                    {
-                        Thread.Sleep(pause);
-                    }
+                    response = this.adapter.CallService(configuration, this.needStartTransaction, this.correlationGeneration, test?.IsServiceLinks, test?.UseCatalogAdress ?? false, this.configurationHelper.GetCachingSettings)?.Result;
                 }
-                while (!this.stopping && DateTime.Now < deadline);
+                catch (Exception ex) when (!(ex is OutOfMemoryException) && !(ex is ThreadAbortException))
+                {
+                    error = (ex is AggregateException && ex.InnerException != null ? ex.InnerException : ex).Message;
+                }
+
+                var answered = error == null && response != null;
+                Interlocked.Increment(ref answered ? ref this.success : ref this.failure);
+                var row = new StressTestData(
+                    number,
+                    start,
+                    DateTime.Now,
+                    response?.Header?.TransactionID?.ToString(),
+                    answered ? response.Header?.Result.ToString() : Configuration.Resources.Failure,
+                    string.Format(CultureInfo.InvariantCulture, Configuration.Resources.ServiceCall0, configuration.IsServiceCallType),
+                    response?.Header?.CorrelationID?.ToString(),
+                    error ?? response?.Header?.ErrorList?.FirstOrDefault(x => x != null)?.Description);
+                lock (this.results)
+                {
+                    this.results.Add(row);
+                }
+
+                if (pause > 0 && !this.stopping)
+                {
+                    Thread.Sleep(pause);
+                }
             }
-            finally
-            {
-                Interlocked.Decrement(ref this.activeThreads);
-            }
+            while (!this.stopping && DateTime.Now < deadline);
         }
 
         private static Configuration.ValbevexRequestConfiguration Clone(Configuration.ValbevexRequestConfiguration configuration)
         {
-            using (var writer = new StringWriter(CultureInfo.InvariantCulture))
-            {
-                lock (ConfigurationSerializer)
-                {
-                    ConfigurationSerializer.Serialize(writer, configuration);
-                }
-
-                using (var reader = new StringReader(writer.ToString()))
-                {
-                    return (Configuration.ValbevexRequestConfiguration)ConfigurationSerializer.Deserialize(reader);
-                }
-            }
+            return (Configuration.ValbevexRequestConfiguration)VALBEVEXLib.Deserialize(VALBEVEXLib.SerializeObject(configuration), typeof(Configuration.ValbevexRequestConfiguration));
         }
 
         private void StopButton_Click(object sender, EventArgs e)
@@ -257,9 +230,14 @@ namespace Solmeren.WsTest
         {
             this.successLabel.Text = Configuration.Resources.Success + ": " + Volatile.Read(ref this.success);
             this.failureLabel.Text = Configuration.Resources.Failure + ": " + Volatile.Read(ref this.failure);
-            if (this.running && Volatile.Read(ref this.activeThreads) == 0)
+            bool ended;
+            lock (this.threads)
             {
-                this.running = false;
+                ended = this.threads.All(x => !x.IsAlive);
+            }
+
+            if (ended)
+            {
                 this.timer1.Stop();
                 this.results.EnableBufferedUpdate = false;
                 this.results.ResetBindings();

@@ -39,22 +39,15 @@ namespace Solmeren.WsTest
             var schemas = new XmlSchemaSet { XmlResolver = new XmlUrlResolver() };
             schemas.Add(null, this.xsdUrl);
             schemas.Compile();
-            if (schemas.Count == 0)
-            {
-                throw new InvalidOperationException(this.Message("ProvidedSchemaSetIsEmptyXmlCannotBeGenerated"));
-            }
-
             var elements = schemas.GlobalElements.Values.Cast<XmlSchemaElement>().ToList();
-            var element = this.root == null || this.root.IsEmpty
-                ? elements.FirstOrDefault()
-                : elements.FirstOrDefault(x => x.QualifiedName == this.root)
-                  ?? elements.FirstOrDefault(x => string.Equals(x.QualifiedName.Name, this.root.Name, StringComparison.OrdinalIgnoreCase));
+            var element = elements.FirstOrDefault(x => x.QualifiedName == this.root)
+                ?? elements.FirstOrDefault(x => string.Equals(x.QualifiedName.Name, this.root.Name, StringComparison.OrdinalIgnoreCase));
             if (element == null)
             {
                 throw new InvalidOperationException(this.Message("NoRootElementWasFoundXMLCannotBeGenerated"));
             }
 
-            if (element.ElementSchemaType == null || element.IsAbstract)
+            if (element.IsAbstract)
             {
                 throw new InvalidOperationException(this.Message("SchemaDidNotLeadToGenerationOfAValidXMLDocument"));
             }

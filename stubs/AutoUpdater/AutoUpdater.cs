@@ -32,17 +32,12 @@ namespace AutoUpdaterDotNET
         public static event CheckForUpdateEventHandler CheckForUpdateEvent;
 
         /// <summary>
-        /// Checks the update XML at <paramref name="appCast"/>. Unless <paramref name="synchronous"/>,
-        /// the check runs in the background and the event is raised on the caller's thread.
+        /// Checks the update XML at <paramref name="appCast"/> in the background and raises the event on
+        /// the caller's thread. The program always passes false for the flag, which is not played.
         /// </summary>
         public static void Start(string appCast, bool synchronous)
         {
             var context = SynchronizationContext.Current;
-            if (synchronous)
-            {
-                Raise(Check(appCast));
-                return;
-            }
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 var args = Check(appCast);

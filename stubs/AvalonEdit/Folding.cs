@@ -12,30 +12,12 @@ namespace ICSharpCode.AvalonEdit.Folding
 {
     public class FoldingManager
     {
-        FoldingManager(TextArea textArea)
-        {
-            TextArea = textArea;
-        }
-
-        internal TextArea TextArea { get; private set; }
-
         /// <summary>Folds by start offset: start, end (exclusive) and the title shown when folded.</summary>
         internal List<(int Start, int End, string Title)> Foldings { get; } = new List<(int, int, string)>();
 
-        public static FoldingManager Install(TextArea textArea)
-        {
-            if (textArea == null)
-                throw new ArgumentNullException(nameof(textArea));
-            return new FoldingManager(textArea);
-        }
+        public static FoldingManager Install(TextArea textArea) => new FoldingManager();
 
-        public static void Uninstall(FoldingManager manager)
-        {
-            if (manager == null)
-                throw new ArgumentNullException(nameof(manager));
-            manager.Foldings.Clear();
-            manager.TextArea = null;
-        }
+        public static void Uninstall(FoldingManager manager) => manager.Foldings.Clear();
     }
 
     public class XmlFoldingStrategy

@@ -11,27 +11,19 @@ namespace ICSharpCode.AvalonEdit.Highlighting
 {
     public interface IHighlightingDefinition
     {
-        string Name { get; }
     }
 
     public class HighlightingManager
     {
-        readonly Dictionary<string, IHighlightingDefinition> byName = new Dictionary<string, IHighlightingDefinition>();
-        readonly Dictionary<string, IHighlightingDefinition> byExtension = new Dictionary<string, IHighlightingDefinition>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, IHighlightingDefinition> registered = new Dictionary<string, IHighlightingDefinition>(StringComparer.OrdinalIgnoreCase);
 
         public static HighlightingManager Instance { get; } = new HighlightingManager();
 
+        /// <summary>Keeps the definition under its name and each of its file extensions.</summary>
         public void RegisterHighlighting(string name, string[] extensions, IHighlightingDefinition highlighting)
         {
-            if (highlighting == null)
-                throw new ArgumentNullException(nameof(highlighting));
-            lock (byName)
-            {
-                if (name != null)
-                    byName[name] = highlighting;
-                foreach (var extension in extensions ?? new string[0])
-                    byExtension[extension] = highlighting;
-            }
+            foreach (var key in extensions.Prepend(name))
+                registered[key] = highlighting;
         }
     }
 

@@ -13,10 +13,6 @@ namespace ICSharpCode.AvalonEdit.Document
             this.box = box;
         }
 
-        public string Text
-        {
-            get => box.Text;
-            set => box.Text = value ?? string.Empty;
-        }
+        public string Text => box.Text;
     }
 }

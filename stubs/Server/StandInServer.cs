@@ -35,9 +35,9 @@ namespace VALBEVEX.StandInServer
 
         private class Kept { public XElement Response; public DateTime ReadyAt; public bool Taken; }
 
-        private StandInServer(int port, string dataDirectory)
+        private StandInServer(int port)
         {
-            this.data = dataDirectory ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData");
+            this.data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData");
             this.BaseAddress = "http://127.0.0.1:" + port + "/";
             this.listener.Prefixes.Add(this.BaseAddress);
         }
@@ -46,9 +46,9 @@ namespace VALBEVEX.StandInServer
         public string BaseAddress { get; }
 
         /// <summary>Starts listening on 127.0.0.1:port; dispose to stop.</summary>
-        public static StandInServer Start(int port, string dataDirectory = null)
+        public static StandInServer Start(int port)
         {
-            var server = new StandInServer(port, dataDirectory);
+            var server = new StandInServer(port);
             server.listener.Start();
             new Thread(server.Loop) { IsBackground = true }.Start();
             return server;
@@ -61,10 +61,10 @@ namespace VALBEVEX.StandInServer
             int port;
             if (args.Length < 1 || !int.TryParse(args[0], out port))
             {
-                Console.Error.WriteLine("usage: VALBEVEX.StandInServer.exe <port> [data directory]");
+                Console.Error.WriteLine("usage: VALBEVEX.StandInServer.exe <port>");
                 return 2;
             }
-            using (var server = Start(port, args.Length > 1 ? args[1] : null))
+            using (var server = Start(port))
             {
                 Console.WriteLine("VALBEVEX stand-in server on " + server.BaseAddress + " - press Enter to stop.");
                 // Without a console (input closed) it runs until the process is ended.
@@ -101,7 +101,7 @@ namespace VALBEVEX.StandInServer
                     text = this.Soap11(path, request.Headers["SOAPAction"], XDocument.Parse(body), out status);
                 }
                 else if (path.Equals("/AuthorityCatalogue/Authorities", StringComparison.OrdinalIgnoreCase))
-                    text = this.Authorities(request.Url, Uri.UnescapeDataString(request.Url.Query));
+                    text = this.Authorities(Uri.UnescapeDataString(request.Url.Query));
                 else if (path.Equals("/ISServiceCatalogue/GetDescriptionList", StringComparison.OrdinalIgnoreCase))
                 {
                     type = "application/json; charset=utf-8";
@@ -114,13 +114,15 @@ namespace VALBEVEX.StandInServer
                     }).ToList());
                 }
                 else if (path.StartsWith("/EServiceCatalogue/Thin", StringComparison.OrdinalIgnoreCase))
-                    text = this.EServices(path.Substring("/EServiceCatalogue/Thin".Length).TrimStart('/'), out status);
+                    text = this.EServices(path.Substring("/EServiceCatalogue/Thin".Length).TrimStart('/'));
                 else if (path.StartsWith("/ResourceCatalogue/", StringComparison.OrdinalIgnoreCase))
-                    text = this.Resources(root + "ResourceCatalogue/", path.Substring("/ResourceCatalogue/".Length), request.QueryString["urn"], ref type, out status);
+                    text = this.Resources(root + "ResourceCatalogue/", path.Substring("/ResourceCatalogue/".Length), request.QueryString["urn"], ref type);
                 else
+                    text = null;
+                if (text == null)
                 {
                     status = 404;
-                    text = "Not found: " + path;
+                    text = "Not found: " + request.Url.PathAndQuery;
                     type = "text/plain";
                 }
             }
@@ -344,62 +346,43 @@ namespace VALBEVEX.StandInServer
         // ---------------- REST catalogues ----------------
 
         /// <summary>OData Atom feed; "$filter=ConceptTextID eq 'id'" keeps the authority with that ident.</summary>
-        private string Authorities(Uri url, string query)
+        private string Authorities(string query)
         {
             XNamespace atom = "http://www.w3.org/2005/Atom", m = "http://schemas.microsoft.com/ado/2007/08/dataservices/metadata",
                 d = "http://schemas.microsoft.com/ado/2007/08/dataservices";
             var filter = Regex.Match(query, @"ConceptTextID\s+eq\s+'((?:[^']|'')*)'");
             var id = filter.Success ? filter.Groups[1].Value.Replace("''", "'") : null;
-            var now = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
             return new XElement(atom + "feed", new XAttribute(XNamespace.Xmlns + "m", m), new XAttribute(XNamespace.Xmlns + "d", d),
-                new XElement(atom + "id", url.GetLeftPart(UriPartial.Path)), new XElement(atom + "title", "Authorities"), new XElement(atom + "updated", now),
                 this.Load("authorities.xml").Elements()
                     .Where(a => id == null || string.Equals((string)a.Attribute("visscore_authorityIdent"), id, StringComparison.OrdinalIgnoreCase))
                     .Select(a => new XElement(atom + "entry",
-                        new XElement(atom + "id", url.GetLeftPart(UriPartial.Path) + "('" + (string)a.Attribute("visscore_authorityIdent") + "')"),
-                        new XElement(atom + "title", (string)a.Attribute("skos_preflabel")), new XElement(atom + "updated", now),
                         new XElement(atom + "content", new XAttribute("type", "application/xml"),
                             new XElement(m + "properties", a.Attributes().Select(f => new XElement(d + f.Name.LocalName, f.Value)))))))
                 .ToString();
         }
 
-        /// <summary>The e-service list, or the one e-service with that URN (404 when there is none).</summary>
-        private string EServices(string urn, out int status)
+        /// <summary>The e-service list, or the one e-service with that URN (null, i.e. 404, when there is none).</summary>
+        private string EServices(string urn)
         {
-            status = 200;
             var list = this.Load("eservices.xml");
             if (urn.Length == 0)
                 return list.ToString();
-            var item = list.Elements().FirstOrDefault(e => string.Equals((string)e.Element("Urn"), urn, StringComparison.OrdinalIgnoreCase));
-            if (item == null)
-            {
-                status = 404;
-                return "<Error>No e-service " + Escape(urn) + "</Error>";
-            }
-            return item.ToString();
+            return list.Elements().FirstOrDefault(e => string.Equals((string)e.Element("Urn"), urn, StringComparison.OrdinalIgnoreCase))?.ToString();
         }
 
-        private static string Escape(string text) => new XText(text).ToString();
-
-        /// <summary>GetResourceUri?urn= (the XSD's URI as text), Schemas/{file} (the XSD), Search/SearchByUrn?urn= (a page).</summary>
-        private string Resources(string catalogue, string rest, string urn, ref string type, out int status)
+        /// <summary>GetResourceUri?urn= (the XSD's URI as text), Schemas/{file} (the XSD), Search/SearchByUrn?urn= (a page); null (404) for what the catalogue lacks.</summary>
+        private string Resources(string catalogue, string rest, string urn, ref string type)
         {
-            status = 200;
             if (rest.StartsWith("Schemas/", StringComparison.OrdinalIgnoreCase))
             {
                 var file = Path.GetFileName(rest);
-                if (this.Load("resources.xml").Elements().Any(r => string.Equals((string)r.Attribute("File"), file, StringComparison.OrdinalIgnoreCase)))
-                    return File.ReadAllText(Path.Combine(this.data, file));
-                status = 404;
-                return "<Error>No schema " + Escape(file) + "</Error>";
+                return this.Load("resources.xml").Elements().Any(r => string.Equals((string)r.Attribute("File"), file, StringComparison.OrdinalIgnoreCase))
+                    ? File.ReadAllText(Path.Combine(this.data, file)) : null;
             }
             var schema = this.SchemaFile(urn);
             type = "text/plain; charset=utf-8";
             if (schema == null || !(rest.Equals("GetResourceUri", StringComparison.OrdinalIgnoreCase) || rest.Equals("Search/SearchByUrn", StringComparison.OrdinalIgnoreCase)))
-            {
-                status = 404;
-                return "Not in the resource catalogue: " + urn;
-            }
+                return null;
             if (rest.Equals("GetResourceUri", StringComparison.OrdinalIgnoreCase))
                 return catalogue + "Schemas/" + schema;
             type = "text/html; charset=utf-8";

@@ -5,61 +5,17 @@ namespace VALBEVEX.XMLSchemas.Document_v1_0 {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
-    // Code-list structures, in the shape of Address_v1_0.ARCodeStructure.
+    // Code-list structures (simple content: the code as text).
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/Document/v1-0")]
-    public class CountryStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class CountryStructure { [XmlText()] public string Value { get; set; } }
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/Document/v1-0")]
-    public class DocumentTypeStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class DocumentTypeStructure { [XmlText()] public string Value { get; set; } }
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/Document/v1-0")]
-    public class InstitutionStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class InstitutionStructure { [XmlText()] public string Value { get; set; } }
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/Document/v1-0")]
-    public class DocumentIssuePlaceStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class DocumentIssuePlaceStructure { [XmlText()] public string Value { get; set; } }
 }

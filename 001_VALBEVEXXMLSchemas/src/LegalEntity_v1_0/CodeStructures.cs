@@ -5,33 +5,11 @@ namespace VALBEVEX.XMLSchemas.LegalEntity_v1_0 {
     using System.Diagnostics;
     using System.Xml.Serialization;
 
-    // Code-list structures, in the shape of Address_v1_0.ARCodeStructure.
+    // Code-list structures (simple content: the code as text).
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/LegalEntity/v1-0")]
-    public class CountryStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class CountryStructure { [XmlText()] public string Value { get; set; } }
 
     [Serializable(), GeneratedCode("ValbevexXsd", "1.0.0.0"), DebuggerStepThrough(), DesignerCategory("code"), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100001/LegalEntity/v1-0")]
-    public class LegalEntityTypeStructure {
-        [XmlAttribute(DataType="normalizedString")] public string CodeListName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListAgencyName { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListVersionID { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListURI { get; set; }
-        [XmlAttribute(DataType="anyURI")] public string CodeListSchemeURI { get; set; }
-        [XmlAttribute(DataType="language")] public string CodeListLanguageID { get; set; }
-        [XmlAttribute(DataType="normalizedString")] public string CodeListCodeValue { get; set; }
-        [XmlText()] public string Value { get; set; }
-    }
+    public class LegalEntityTypeStructure { [XmlText()] public string Value { get; set; } }
 }

@@ -3,7 +3,7 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0 {
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
 
-    // The value lists of these registry enums are not in the sources; only eKindType's members are known (003 tests eKindType.Synchronous).
+    // The value lists of these registry enums are not in the sources; eKindType's members follow its look-alike in 003 (the IS-service catalogue's eKindType.Synchronous).
 
     [GeneratedCode("ValbevexXsd", "1.0.0.0"), Serializable(), XmlType(Namespace="http://valbevex.eps.gov.lv/XMLSchemas/100000/eServiceRegistry/v1-0")]
     public enum AutentificationLevelType { Low, Medium, High }

@@ -3,6 +3,8 @@ namespace Solmeren.WsTest.Configuration
     using System.Collections.Generic;
     using System.IO;
     using System.Xml.Serialization;
+    using Melbetix.Request.WsTest.BL.Configuration;
+    using VALBEVEX.XMLSchemas;
 
     /// <summary>
     /// The program's settings file (Config.FileName): the last opened project, the skin, the
@@ -32,25 +34,17 @@ namespace Solmeren.WsTest.Configuration
         /// </summary>
         public List<ConfigurationEnvStructure> ConfigurationData { get; set; }
 
+        /// <summary>
+        /// A file that is not a settings file throws InvalidOperationException.
+        /// </summary>
         public static ConfigurationStructure LoadFromFile(string fileName)
         {
-            using (var stream = File.OpenRead(fileName))
-            {
-                return (ConfigurationStructure)new XmlSerializer(typeof(ConfigurationStructure)).Deserialize(stream);
-            }
+            return (ConfigurationStructure)VALBEVEXLib.Deserialize(File.ReadAllText(fileName), typeof(ConfigurationStructure));
         }
 
-        /// <summary>
-        /// Writes the whole structure, replacing the file; its folder is created when missing.
-        /// </summary>
         public void SaveToFile(string fileName)
         {
-            var folder = Path.GetDirectoryName(Path.GetFullPath(fileName));
-            Directory.CreateDirectory(folder);
-            using (var stream = File.Create(fileName))
-            {
-                new XmlSerializer(typeof(ConfigurationStructure)).Serialize(stream, this);
-            }
+            Helper.SerializeObject(fileName, this);
         }
     }
 

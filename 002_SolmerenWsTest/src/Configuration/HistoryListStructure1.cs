@@ -2,12 +2,12 @@ namespace Solmeren.WsTest.Configuration
 {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Xml.Serialization;
+    using Melbetix.Request.WsTest.BL.Configuration;
 
     /// <summary>
     /// The run history file (Config.GetHistoryFile): one entry per invoked test. It is read with
-    /// Helper.ReadFromBinaryFile.
+    /// Helper.ReadFromBinaryFile and written with Helper.SerializeObject.
     /// </summary>
     [System.SerializableAttribute()]
     [XmlType(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100001/ConfigData/v1-0")]
@@ -16,16 +16,9 @@ namespace Solmeren.WsTest.Configuration
     {
         public List<HistoryStructure> History { get; set; }
 
-        /// <summary>
-        /// Writes the whole list, replacing the file; its folder is created when missing.
-        /// </summary>
         public void SaveToFile(string fileName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fileName)));
-            using (var stream = File.Create(fileName))
-            {
-                new XmlSerializer(typeof(HistoryListStructure1)).Serialize(stream, this);
-            }
+            Helper.SerializeObject(fileName, this);
         }
     }
 

@@ -6,14 +6,14 @@ namespace Solmeren.Diagnostics.DiagnosticTools
     using Solmeren.WsTest;
 
     /// <summary>
-    /// Appends dated entries to the program's log file in Config.LogDirectory. Writing the log
-    /// never throws: a log that cannot be written is skipped.
+    /// Appends dated entries to the program's log file in Config.LogDirectory, which Config
+    /// creates. Writing the log never throws: a log that cannot be written is skipped.
     /// </summary>
     public static class LogUtil
     {
         private static readonly object LogLock = new object();
 
-        public static string LogFile => Path.Combine(Config.LogDirectory, "WsTest.log");
+        private static string LogFile => Path.Combine(Config.LogDirectory, "WsTest.log");
 
         /// <summary>
         /// Writes the message and, when given, the exception with its inner exceptions and stack.
@@ -25,7 +25,6 @@ namespace Solmeren.Diagnostics.DiagnosticTools
             {
                 try
                 {
-                    Directory.CreateDirectory(Config.LogDirectory);
                     File.AppendAllText(LogFile, text);
                 }
                 catch (IOException)

@@ -18,13 +18,10 @@ namespace Solmeren.WsTest.Docs
 
     public class TypeData
     {
-        public TypeData(Type type, SchemaTypes schemaType)
+        public TypeData(SchemaTypes schemaType)
         {
-            this.Type = type;
             this.SchemaType = schemaType;
         }
-
-        public Type Type { get; }
 
         public SchemaTypes SchemaType { get; }
     }
@@ -41,21 +38,21 @@ namespace Solmeren.WsTest.Docs
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t.IsEnum)
             {
-                return new TypeData(t, SchemaTypes.Enum);
+                return new TypeData(SchemaTypes.Enum);
             }
 
             if (t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(TimeSpan)
                 || t == typeof(Guid) || t == typeof(XmlQualifiedName) || t == typeof(byte[]) || typeof(XmlNode).IsAssignableFrom(t))
             {
-                return new TypeData(t, SchemaTypes.Primitive);
+                return new TypeData(SchemaTypes.Primitive);
             }
 
             if (t.IsArray || typeof(ICollection).IsAssignableFrom(t))
             {
-                return new TypeData(t, SchemaTypes.Array);
+                return new TypeData(SchemaTypes.Array);
             }
 
-            return new TypeData(t, SchemaTypes.Class);
+            return new TypeData(SchemaTypes.Class);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Solmeren.WsTest.Docs
 
         public VALBEVEXRequestStructure Request { get; }
 
-        public object RequestBodyObject { get; set; }
+        public object RequestBodyObject { get; private set; }
 
         /// <summary>
         /// Compiles the schema at xsdUrl, finds the class for typeName (by class name, or by the

@@ -8,10 +8,10 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum HorzAlignment { Default }
+    public enum VertAlignment { Default, Top }
+    public enum WordWrap { Default, NoWrap }
+    public enum Locations { Default, Top, Left }
 
     public class AppearanceOptions
     {
@@ -99,11 +99,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class HyperlinkClickEventArgs : EventArgs
-    {
-        public HyperlinkClickEventArgs(string link) { Link = link; }
-        public string Link { get; }
-    }
+    public class HyperlinkClickEventArgs : EventArgs { }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     /// <summary>Named colours used by syntax highlighting.</summary>

@@ -10,13 +10,12 @@ using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never }
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -41,16 +40,16 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
 
         internal virtual string DisplayText => Caption;
-        internal virtual void OnViewClick(object sender, BarItemLink link) { ItemClick?.Invoke(sender, new ItemClickEventArgs(this, link)); }
+        internal virtual void OnViewClick(object sender) { ItemClick?.Invoke(sender, new ItemClickEventArgs(this, null)); }
         /// <summary>Makes the ToolStrip item that shows this item (large image above text on a ribbon).</summary>
-        internal ToolStripItem CreateView(object sender, BarItemLink link, bool menu)
+        internal ToolStripItem CreateView(object sender, bool menu)
         {
             bool large = !menu && ImageOptions.LargeImage != null && RibbonStyle != RibbonItemStyles.SmallWithText;
             ToolStripItem t = menu ? (ToolStripItem)new ToolStripMenuItem() : CreateButton();
             t.ImageScaling = ToolStripItemImageScaling.None;
             t.TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
             t.Tag = large;
-            t.Click += (s, e) => OnViewClick(sender, link);
+            t.Click += (s, e) => OnViewClick(sender);
             views.Add(t);
             t.Disposed += (s, e) => views.Remove(t);
             UpdateView(t);
@@ -87,62 +86,55 @@ namespace DevExpress.XtraBars
         public event HyperlinkClickEventHandler HyperlinkClick;
         internal override string DisplayText => (Edit as XtraEditors.Repository.RepositoryItemHyperLinkEdit)?.Caption ?? Caption ?? editValue?.ToString();
         internal override ToolStripItem CreateButton() { return new ToolStripLabel { IsLink = Edit is XtraEditors.Repository.RepositoryItemHyperLinkEdit }; }
-        internal override void OnViewClick(object sender, BarItemLink link)
+        internal override void OnViewClick(object sender)
         {
-            if (Edit is XtraEditors.Repository.RepositoryItemHyperLinkEdit) HyperlinkClick?.Invoke(sender, new HyperlinkClickEventArgs(editValue?.ToString()));
-            else base.OnViewClick(sender, link);
+            if (Edit is XtraEditors.Repository.RepositoryItemHyperLinkEdit) HyperlinkClick?.Invoke(sender, new HyperlinkClickEventArgs());
+            else base.OnViewClick(sender);
         }
     }
 
     /// <summary>One appearance of an item in a group or menu.</summary>
     public class BarItemLink
     {
-        internal BarItemLink(BarItem item, string keyTip) { Item = item; KeyTip = keyTip; }
-        public BarItem Item { get; }
-        public string KeyTip { get; }
+        internal BarItemLink(BarItem item) { Item = item; }
+        internal readonly BarItem Item;
     }
 
-    public class BarItemLinkCollection : IEnumerable<BarItemLink>
+    public class BarItemLinkCollection
     {
         readonly List<BarItemLink> links = new List<BarItemLink>();
         internal event EventHandler Changed;
         public BarItemLink Add(BarItem item) { return Add(item, null); }
+        /// <summary>Adds a link to the item; the key tip is not shown.</summary>
         public BarItemLink Add(BarItem item, string keyTip)
         {
-            var link = new BarItemLink(item, keyTip);
+            var link = new BarItemLink(item);
             item.Links.Add(link);
             links.Add(link);
             Changed?.Invoke(this, EventArgs.Empty);
             return link;
         }
-        public int Count => links.Count;
-        public BarItemLink this[int index] => links[index];
-        public IEnumerator<BarItemLink> GetEnumerator() { return links.GetEnumerator(); }
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
         /// <summary>Adds a view of every link to a ToolStrip item collection.</summary>
         internal void Fill(ToolStripItemCollection target, object sender, bool menu)
         {
-            foreach (var l in links) target.Add(l.Item.CreateView(sender, l, menu));
+            foreach (var l in links) target.Add(l.Item.CreateView(sender, menu));
         }
     }
 
     public class BarManagerCategory
     {
-        public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
-        public string Name { get; }
-        public Guid Guid { get; }
+        public BarManagerCategory(string name, Guid guid) { }
     }
 
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
-        public BarItem Item { get; }
+        internal readonly BarItem Item;
     }
 
     /// <summary>Holds the bar items of a form or control.</summary>
     public class BarManager : Component, ISupportInitialize
     {
-        public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
         public List<BarManagerCategory> Categories { get; } = new List<BarManagerCategory>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
@@ -162,8 +154,7 @@ namespace DevExpress.XtraBars
     /// <summary>A context menu of bar items; raises BeforePopup, then shows the visible items.</summary>
     public class PopupMenu : Component, ISupportInitialize
     {
-        public PopupMenu() { LinksPersistInfo = new LinkPersistInfoCollection(ItemLinks); }
-        public PopupMenu(IContainer container) : this() { container?.Add(this); }
+        public PopupMenu(IContainer container) { LinksPersistInfo = new LinkPersistInfoCollection(ItemLinks); container?.Add(this); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinkPersistInfoCollection LinksPersistInfo { get; }
         public BarManager Manager { get; set; }

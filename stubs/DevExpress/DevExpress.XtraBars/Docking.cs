@@ -11,13 +11,13 @@ using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
-    public enum TabsPosition { Bottom, Top, Left, Right }
+    public enum DockingStyle { Float, Top, Right, Fill }
+    public enum DockVisibility { Visible, Hidden }
+    public enum TabsPosition { Bottom, Top }
 
     public class DockPanelEventArgs : EventArgs
     {
-        public DockPanelEventArgs(DockPanel panel) { Panel = panel; }
+        internal DockPanelEventArgs(DockPanel panel) { Panel = panel; }
         public DockPanel Panel { get; }
     }
     public delegate void DockPanelEventHandler(object sender, DockPanelEventArgs e);
@@ -49,6 +49,7 @@ namespace DevExpress.XtraBars.Docking
             this.dock = dock;
             Manager = dockManager;
             DoubleBuffered = true;
+            ResizeRedraw = true;
         }
 
         public bool ActivateOnContentFocusWhenAutoHidden { get; set; }
@@ -77,8 +78,7 @@ namespace DevExpress.XtraBars.Docking
                 else
                 {
                     EndFloat();
-                    base.Dock = value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Bottom ? DockStyle.Bottom
-                        : value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right : DockStyle.Fill;
+                    base.Dock = value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Right ? DockStyle.Right : DockStyle.Fill;
                 }
                 UpdateCaption();
             }
@@ -180,8 +180,6 @@ namespace DevExpress.XtraBars.Docking
             if (floatForm != null) floatForm.Text = Text;
             Invalidate();
         }
-
-        protected override void OnResize(EventArgs eventargs) { base.OnResize(eventargs); Invalidate(); }
     }
 
     /// <summary>Ordered panels of a manager; supports LINQ.</summary>
@@ -202,7 +200,6 @@ namespace DevExpress.XtraBars.Docking
     {
         DockPanel activePanel;
         public DockManager() { Panels = new DockPanelCollection(this); }
-        public DockManager(IContainer container) : this() { container?.Add(this); }
 
         public bool AllowGlyphSkinning { get; set; }
         public BarAndDockingController Controller { get; set; }

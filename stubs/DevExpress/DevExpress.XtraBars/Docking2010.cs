@@ -15,7 +15,6 @@ namespace DevExpress.XtraBars.Docking2010
         Form mdiParent;
         Views.BaseView view;
         bool initializing;
-        public DocumentManager() { }
         public DocumentManager(IContainer container) { container?.Add(this); }
         public Form MdiParent { get { return mdiParent; } set { mdiParent = value; Attach(); } }
         public object MenuManager { get; set; }
@@ -70,8 +69,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         static readonly List<TabbedView> attached = new List<TabbedView>();
         internal readonly Panel Host = new Panel { Dock = DockStyle.Fill };
         Form form;
-        public TabbedView() { Controller = new TabbedViewController(this); DocumentGroups = new GroupCollection(this); }
-        public TabbedView(IContainer container) : this() { container?.Add(this); }
+        public TabbedView(IContainer container) { Controller = new TabbedViewController(this); DocumentGroups = new GroupCollection(this); container?.Add(this); }
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public TabbedViewController Controller { get; }
         public GroupCollection DocumentGroups { get; }
@@ -95,8 +93,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             }
         }
 
-        internal DocumentGroup FirstGroup => Count > 0 ? DocumentGroups[0] : null;
-        int Count => DocumentGroups.Count;
+        internal DocumentGroup FirstGroup => DocumentGroups.FirstOrDefault();
 
         internal static TabbedView Find(Control c)
         {
@@ -122,8 +119,9 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         internal TabbedView View;
         DockPanel lastActive;
 
-        public DocumentGroup()
+        public DocumentGroup(IContainer container)
         {
+            container?.Add(this);
             Tabs.SelectedIndexChanged += (s, e) => Activated();
             Tabs.MouseDown += (s, e) =>
             {
@@ -141,7 +139,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
                 else panel.RaiseClick();
             };
         }
-        public DocumentGroup(IContainer container) : this() { container?.Add(this); }
         public GroupProperties Properties { get; } = new GroupProperties();
         bool visible = true;
         public bool Visible { get { return visible; } set { visible = value; Tabs.Visible = value; } }

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraBars paint styles and docking painters (DevExpress WinForms). Cosmetic: the
-// chain controller -> paint style -> elements painter -> tab painter is built, and a painter can draw a tab.
+// chain controller -> paint style -> elements painter -> tab painter is built; nothing paints with it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,77 +27,46 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Styles
 {
-    public class BarManagerPaintStyleCollection : List<BarManagerPaintStyle> { }
+    public class BarManagerPaintStyleCollection : List<SkinBarManagerPaintStyle> { }
 
     /// <summary>A named set of painters.</summary>
-    public class BarManagerPaintStyle
+    public class SkinBarManagerPaintStyle
     {
-        protected DockElementsPainter fElementsPainter;
-        public BarManagerPaintStyle(BarManagerPaintStyleCollection collection) { Collection = collection; CreatePainters(); }
-        public BarManagerPaintStyleCollection Collection { get; }
-        public virtual string Name => "Flat";
-        public DockElementsPainter ElementsPainter => fElementsPainter;
-        protected virtual void CreatePainters() { fElementsPainter = new DockElementsPainter(this); }
-    }
-
-    public class SkinBarManagerPaintStyle : BarManagerPaintStyle
-    {
-        public SkinBarManagerPaintStyle(BarManagerPaintStyleCollection collection) : base(collection) { }
-        public override string Name => "Skin";
-        protected override void CreatePainters() { fElementsPainter = new DockElementsSkinPainter(this); }
+        protected DockElementsSkinPainter fElementsPainter;
+        public SkinBarManagerPaintStyle(BarManagerPaintStyleCollection collection) { CreatePainters(); }
+        public virtual string Name => "Skin";
+        protected virtual void CreatePainters() { fElementsPainter = new DockElementsSkinPainter(this); }
     }
 }
 
 namespace DevExpress.XtraBars.Docking.Paint
 {
-    /// <summary>Paints dock panel elements; DrawTab paints one tab.</summary>
-    public class DockElementsPainter
+    /// <summary>Paints dock panel elements (the stand-in's tabs are drawn by WinForms; nothing calls it).</summary>
+    public class DockElementsSkinPainter
     {
-        protected TabPanelPainter fTabPanelPainter;
-        public DockElementsPainter(BarManagerPaintStyle paintStyle) { PaintStyle = paintStyle; CreateElementPainters(); }
-        public BarManagerPaintStyle PaintStyle { get; }
-        public TabPanelPainter TabPanelPainter => fTabPanelPainter;
-        protected virtual void CreateElementPainters() { fTabPanelPainter = new TabPanelPainter(this); }
-        public void DrawTab(DrawTabArgs args, bool active)
-        {
-            if (active) DrawActiveTab(args);
-            else { args.DrawBackground(); args.DrawString(args.TabLayout.TabText, args.Bounds); }
-        }
-        protected virtual void DrawActiveTab(DrawTabArgs tabArgs)
-        {
-            tabArgs.DrawBackground();
-            tabArgs.DrawString(tabArgs.TabLayout.TabText, tabArgs.Bounds);
-        }
+        protected TabPanelSkinPainter fTabPanelPainter;
+        public DockElementsSkinPainter(SkinBarManagerPaintStyle paintStyle) { CreateElementPainters(); }
+        public TabPanelSkinPainter TabPanelPainter => fTabPanelPainter;
+        protected virtual void CreateElementPainters() { fTabPanelPainter = new TabPanelSkinPainter(this); }
+        protected virtual void DrawActiveTab(DrawTabArgs tabArgs) { }
     }
 
-    public class DockElementsSkinPainter : DockElementsPainter
+    public class TabPanelSkinPainter
     {
-        public DockElementsSkinPainter(BarManagerPaintStyle paintStyle) : base(paintStyle) { }
-        protected override void CreateElementPainters() { fTabPanelPainter = new TabPanelSkinPainter(this); }
-    }
-
-    public class TabPanelPainter
-    {
-        public TabPanelPainter(DockElementsPainter painter) { Painter = painter; }
-        public DockElementsPainter Painter { get; }
+        public TabPanelSkinPainter(DockElementsSkinPainter painter) { }
         public int TabHorzTextIndent => 5;
-    }
-
-    public class TabPanelSkinPainter : TabPanelPainter
-    {
-        public TabPanelSkinPainter(DockElementsSkinPainter painter) : base(painter) { }
     }
 
     /// <summary>What a painter needs to draw one tab.</summary>
     public class DrawTabArgs
     {
         readonly Graphics graphics;
-        public DrawTabArgs(Graphics graphics, Rectangle bounds, string text, bool vertical)
+        internal DrawTabArgs(Graphics graphics, Rectangle bounds, string text, bool vertical)
         {
             this.graphics = graphics; Bounds = bounds; IsVertical = vertical; TabLayout = new TabLayoutInfo { TabText = text };
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public Rectangle Bounds { get; }
+        internal Rectangle Bounds { get; }
         public bool IsVertical { get; }
         public TabLayoutInfo TabLayout { get; }
         public void DrawBackground()

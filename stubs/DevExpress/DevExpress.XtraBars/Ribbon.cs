@@ -9,8 +9,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum RibbonControlStyle { Default, Office2007, Office2010 }
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2 }
+    public enum RibbonControlStyle { Default, Office2010 }
 
     /// <summary>Main window with a ribbon along its top.</summary>
     public class RibbonForm : Form
@@ -29,7 +29,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The drop-down of the ribbon's application button.</summary>
     public class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
     }
 

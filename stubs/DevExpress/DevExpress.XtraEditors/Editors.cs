@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors
             ApplyProperties();
         }
         internal virtual RepositoryItem CreateItem() { return new RepositoryItem(); }
-        public RepositoryItem Properties => Item;
         public object StyleController { get; set; }
         public event EventHandler EditValueChanged;
         public virtual object EditValue
@@ -55,7 +54,7 @@ namespace DevExpress.XtraEditors
             Forward(Box);
         }
         internal override RepositoryItem CreateItem() { return new RepositoryItemTextEdit(); }
-        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)Item;
+        public RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)Item;
         public override string Text { get { return Box == null ? string.Empty : Box.Text; } set { EditValue = value; } }
         public string SelectedText => Box.SelectedText;
         internal virtual string DisplayText => EditValue?.ToString() ?? string.Empty;
@@ -70,8 +69,6 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             Properties.Appearance.ApplyTo(Box);
-            var a = Properties.Appearance.TextOptions.HAlignment;
-            Box.TextAlign = a == HorzAlignment.Center ? HorizontalAlignment.Center : a == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             Box.ReadOnly = Properties.ReadOnly;
             Box.PasswordChar = Properties.PasswordChar;
         }
@@ -86,7 +83,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)Item;
     }
 
-    /// <summary>A text editor with buttons at its right; a button click raises ButtonPressed and ButtonClick.</summary>
+    /// <summary>A text editor with buttons at its right; a button click raises ButtonPressed.</summary>
     public class ButtonEdit : TextEdit
     {
         readonly Panel bar = new Panel { Dock = DockStyle.Right, Width = 0 };
@@ -98,20 +95,16 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateItem() { return new RepositoryItemButtonEdit(); }
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)Item;
         public event ButtonPressedEventHandler ButtonPressed;
-        public event ButtonPressedEventHandler ButtonClick;
         /// <summary>Button kind shown when the settings hold no button (combo-like editors).</summary>
         internal virtual ButtonPredefines? DefaultButton => null;
         internal void PressFirst()
         {
-            var b = Properties.Buttons.FirstOrDefault(x => x.Visible) ?? (DefaultButton is ButtonPredefines k ? new EditorButton(k) : null);
+            var b = Properties.Buttons.FirstOrDefault() ?? (DefaultButton is ButtonPredefines k ? new EditorButton(k) : null);
             if (b != null) PerformClick(b);
         }
-        public void PerformClick(EditorButton button)
+        void PerformClick(EditorButton button)
         {
-            if (!Enabled) return;
-            var e = new ButtonPressedEventArgs(button);
-            OnButtonPressed(e);
-            ButtonClick?.Invoke(this, e);
+            if (Enabled) OnButtonPressed(new ButtonPressedEventArgs(button));
         }
         protected virtual void OnButtonPressed(ButtonPressedEventArgs e) { ButtonPressed?.Invoke(this, e); }
         internal override void ApplyProperties()
@@ -122,12 +115,12 @@ namespace DevExpress.XtraEditors
                 Box.ReadOnly = true;
                 if (!Properties.ReadOnly && !Properties.Appearance.Options.UseBackColor) Box.BackColor = SystemColors.Window;
             }
-            var buttons = Properties.Buttons.Where(x => x.Visible).ToList();
+            var buttons = Properties.Buttons.ToList();
             if (buttons.Count == 0 && DefaultButton is ButtonPredefines k) buttons.Add(new EditorButton(k));
             bar.Controls.Clear();
             foreach (var b in buttons)
             {
-                var btn = new Button { Text = b.Glyph, Dock = DockStyle.Right, Width = 20, Enabled = b.Enabled, TabStop = false, Padding = System.Windows.Forms.Padding.Empty, Font = new Font(FontFamily.GenericSansSerif, 6.5f) };
+                var btn = new Button { Text = b.Glyph, Dock = DockStyle.Right, Width = 20, TabStop = false, Padding = System.Windows.Forms.Padding.Empty, Font = new Font(FontFamily.GenericSansSerif, 6.5f) };
                 btn.Click += (s, e) => PerformClick(b);
                 bar.Controls.Add(btn);
             }
@@ -162,7 +155,7 @@ namespace DevExpress.XtraEditors
             if (e.Button.Kind == ButtonPredefines.Combo) ShowPopup();
         }
         /// <summary>Drops down the items; picking one makes it the value.</summary>
-        public void ShowPopup()
+        void ShowPopup()
         {
             if (Properties.ReadOnly || !Enabled || Properties.Items.Count == 0) return;
             var menu = new ContextMenuStrip();
@@ -191,8 +184,7 @@ namespace DevExpress.XtraEditors
             EditValue = 0m;
         }
         internal override RepositoryItem CreateItem() { return new RepositoryItemSpinEdit(); }
-        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)Item;
-        public decimal Value { get { return Convert.ToDecimal(EditValue ?? 0m); } set { EditValue = value; } }
+        public RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)Item;
         public override string Text
         {
             get { return num == null ? string.Empty : num.Value.ToString(); }
@@ -223,7 +215,7 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateItem() { return new RepositoryItemColorPickEdit(); }
         public new RepositoryItemColorPickEdit Properties => (RepositoryItemColorPickEdit)Item;
         internal override ButtonPredefines? DefaultButton => ButtonPredefines.Combo;
-        public Color Color { get { return EditValue is Color c ? c : Color.Empty; } set { EditValue = value; } }
+        Color Color => EditValue is Color c ? c : Color.Empty;
         internal override string DisplayText => Color.IsEmpty ? "Automatic" : Color.Name;
         internal override void ShowValue() { base.ShowValue(); Box.BackColor = Color.IsEmpty ? Properties.AutomaticColor : Color; Box.ForeColor = Box.BackColor.GetBrightness() < 0.5 ? Color.White : Color.Black; }
         protected override void OnButtonPressed(ButtonPressedEventArgs e)
@@ -251,7 +243,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)Item;
         internal override ButtonPredefines? DefaultButton => ButtonPredefines.Combo;
         protected override void OnButtonPressed(ButtonPressedEventArgs e) { base.OnButtonPressed(e); ShowPopup(); }
-        public void ShowPopup()
+        void ShowPopup()
         {
             var pc = Properties.PopupControl;
             if (pc == null || Properties.ReadOnly) return;
@@ -281,10 +273,9 @@ namespace DevExpress.XtraEditors
             EditValue = false;
         }
         internal override RepositoryItem CreateItem() { return new RepositoryItemCheckEdit(); }
-        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)Item;
+        public RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)Item;
         public event EventHandler CheckedChanged;
         public bool Checked { get { return EditValue is bool b && b; } set { EditValue = value; } }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value != CheckState.Unchecked; } }
         internal override void ShowValue() { box.Checked = Checked; }
         protected override void OnEditValueChanged() { CheckedChanged?.Invoke(this, EventArgs.Empty); base.OnEditValueChanged(); }
         public override string Text { get { return Properties?.Caption ?? string.Empty; } set { Properties.Caption = value; } }
@@ -311,10 +302,8 @@ namespace DevExpress.XtraEditors
         public SimpleButton()
         {
             ImageOptions.Changed += (s, e) => { Image = ImageOptions.Image; ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; };
-            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public object StyleController { get; set; }
     }
 

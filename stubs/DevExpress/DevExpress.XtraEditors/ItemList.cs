@@ -1,6 +1,5 @@
 // Stand-in for DevExpress: the item collections behind the DevExpress controls' Items/Pages/Groups properties.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace DevExpress.StandIn
@@ -11,8 +10,7 @@ namespace DevExpress.StandIn
         internal event EventHandler Changed;
         int updates;
         void OnChanged() { if (updates == 0) Changed?.Invoke(this, EventArgs.Empty); }
-        public void AddRange(params T[] items) { AddRange((IEnumerable<T>)items); }
-        public void AddRange(IEnumerable<T> items) { updates++; foreach (var i in items) Add(i); updates--; OnChanged(); }
+        public void AddRange(params T[] items) { updates++; foreach (var i in items) Add(i); updates--; OnChanged(); }
         public void BeginUpdate() { updates++; }
         public void EndUpdate() { if (--updates <= 0) { updates = 0; OnChanged(); } }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); OnChanged(); }

@@ -12,9 +12,9 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     public enum CheckMode { Multiple, Single }
-    public enum TileItemCheckMode { None, Single, Multiple }
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-    public enum TileItemSize { Default, Small, Medium, Wide, Large }
+    public enum TileItemCheckMode { None, Single }
+    public enum TileItemContentAlignment { Default, TopLeft, MiddleCenter }
+    public enum TileItemSize { Default, Wide }
 
     /// <summary>The entries of a checked list.</summary>
     public class CheckedListBoxItemCollection : ItemList<CheckedListBoxItem>
@@ -22,11 +22,11 @@ namespace DevExpress.XtraEditors
         /// <summary>Adds a value (or an item) and returns its index.</summary>
         public int Add(object value, bool isChecked = false)
         {
-            var item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, isChecked);
+            var item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, isChecked ? CheckState.Checked : CheckState.Unchecked);
             base.Add(item);
             return Count - 1;
         }
-        public int IndexOf(object value)
+        internal int IndexOf(object value)
         {
             for (int i = 0; i < Count; i++) if (Equals(this[i], value) || Equals(this[i].Value, value)) return i;
             return -1;
@@ -110,13 +110,12 @@ namespace DevExpress.XtraEditors
         public TileItem() { Elements.Changed += (s, e) => Changed?.Invoke(this, e); }
         public string Name { get; set; }
         public int Id { get; set; }
-        public string Text { get { return string.Join(Environment.NewLine, Elements.Select(x => x.Text)); } }
+        internal string Text => string.Join(Environment.NewLine, Elements.Select(x => x.Text));
         public ItemList<TileItemElement> Elements { get; } = new ItemList<TileItemElement>();
         public Image BackgroundImage { get; set; }
         public TileItemContentAlignment BackgroundImageAlignment { get; set; }
         public TileItemSize ItemSize { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Changed?.Invoke(this, EventArgs.Empty); } }
-        public object Tag { get; set; }
     }
 
     public class TileGroup : Component
@@ -143,11 +142,10 @@ namespace DevExpress.XtraEditors
         public TileItemCheckMode ItemCheckMode { get; set; }
         public int MaxId { get; set; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
-        public event EventHandler SelectedItemChanged;
         public TileItem SelectedItem
         {
             get { return selected; }
-            set { selected = value; foreach (var b in buttons) b.Value.Checked = b.Key == value; SelectedItemChanged?.Invoke(this, EventArgs.Empty); }
+            set { selected = value; foreach (var b in buttons) b.Value.Checked = b.Key == value; }
         }
         void Rebuild(object sender, EventArgs e)
         {
@@ -159,7 +157,7 @@ namespace DevExpress.XtraEditors
                 var b = new CheckBox
                 {
                     Appearance = System.Windows.Forms.Appearance.Button, AutoCheck = false, Text = it.Text, Visible = it.Visible,
-                    Size = it.ItemSize == TileItemSize.Wide || it.ItemSize == TileItemSize.Large ? new Size(248, 120) : new Size(120, 120),
+                    Size = it.ItemSize == TileItemSize.Wide ? new Size(248, 120) : new Size(120, 120),
                     Image = it.BackgroundImage, TextAlign = ContentAlignment.BottomLeft, Checked = it == selected
                 };
                 AppearanceItem.Normal.ApplyTo(b);

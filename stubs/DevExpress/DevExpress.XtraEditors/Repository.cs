@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime }
+    public enum MaskType { None, Regular, RegEx }
 
     /// <summary>The input mask; kept, not enforced.</summary>
     public class MaskProperties
@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Combo, Glyph }
+    public enum ButtonPredefines { Ellipsis, Combo }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum CheckStyles { Standard, Radio }
 
@@ -110,18 +110,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        internal string Glyph => !string.IsNullOrEmpty(Caption) ? Caption : Kind == ButtonPredefines.Combo ? "\u25BC" : "...";
+        internal readonly ButtonPredefines Kind;
+        internal string Glyph => Kind == ButtonPredefines.Combo ? "\u25BC" : "...";
     }
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
+        internal ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        internal EditorButton Button { get; }
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
@@ -130,10 +126,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         CheckState state;
         internal CheckedListBoxControl Owner;
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
         public CheckedListBoxItem(object value, CheckState checkState) { Value = value; state = checkState; }
-        public CheckedListBoxItem(object value, bool isChecked) : this(value, isChecked ? CheckState.Checked : CheckState.Unchecked) { }
         public object Value { get; set; }
         public CheckState CheckState { get { return state; } set { state = value; Owner?.ShowCheck(this); } }
         public override string ToString() { return Value?.ToString() ?? string.Empty; }
@@ -141,7 +134,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ItemCheckEventArgs : EventArgs
     {
-        public ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
+        internal ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
         public int Index { get; }
         public CheckState State { get; }
     }

@@ -11,9 +11,7 @@ namespace DevExpress.XtraGauges.Core.Base
 {
     public struct PointF2D
     {
-        public PointF2D(float x, float y) { X = x; Y = y; }
-        public float X { get; }
-        public float Y { get; }
+        public PointF2D(float x, float y) { }
     }
 }
 
@@ -22,8 +20,7 @@ namespace DevExpress.XtraGauges.Core.Drawing
     /// <summary>A brush given by a colour string such as "Color:#FF000000".</summary>
     public class SolidBrushObject
     {
-        public SolidBrushObject(string color) { Color = color; }
-        public string Color { get; }
+        public SolidBrushObject(string color) { }
     }
 }
 
@@ -35,7 +32,7 @@ namespace DevExpress.XtraGauges.Core.Model
     public enum SpindleCapShapeType { }
     public enum TickmarkShapeType { }
 
-    public interface IRange { float StartValue { get; set; } float EndValue { get; set; } }
+    public interface IRange { }
 
     public class ArcScaleRange : IRange
     {

@@ -59,10 +59,10 @@ namespace DevExpress.XtraGrid
             Grid.AutoGenerateColumns = columns.Count == 0;
             Grid.DataSource = null;
             Grid.Columns.Clear();
-            foreach (var c in columns) Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.Caption ?? c.FieldName, Name = c.Name ?? c.FieldName });
+            foreach (var c in columns) Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = c.FieldName, Name = c.Name ?? c.FieldName });
             if (view != null)
             {
-                Grid.MultiSelect = view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect || view.OptionsSelection.MultiSelect;
+                Grid.MultiSelect = view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
                 Grid.ReadOnly = !view.OptionsBehavior.Editable || view.OptionsBehavior.ReadOnly;
                 Grid.AllowUserToAddRows = view.OptionsBehavior.AllowAddRows == DefaultBoolean.True;
                 Grid.AllowUserToDeleteRows = view.OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
@@ -78,7 +78,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public string Name { get; set; }
         public string FieldName { get; set; }
-        public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public int VisibleIndex { get; set; }
     }
@@ -96,7 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
     /// <summary>Columns, options, filter and row selection of a grid.</summary>
     public class GridView : BaseView
@@ -122,7 +121,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return m.Success ? Tuple.Create(m.Groups[1].Value, m.Groups[2].Value.Replace("''", "'")) : null;
             }
         }
-        public int FocusedRowHandle => GridControl?.Grid.CurrentRow?.Index ?? -1;
         public int[] GetSelectedRows()
         {
             var g = GridControl?.Grid;
@@ -131,7 +129,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rows.Length > 0 || g.CurrentRow == null ? rows : new[] { g.CurrentRow.Index };
         }
         public object GetFocusedRow() { return GridControl?.Grid.CurrentRow?.DataBoundItem; }
-        public object GetRow(int rowHandle) { var g = GridControl?.Grid; return g != null && rowHandle >= 0 && rowHandle < g.Rows.Count ? g.Rows[rowHandle].DataBoundItem : null; }
         public override void EndInit() { GridControl?.Bind(); }
 
         public class ViewAppearances { public AppearanceObject HideSelectionRow { get; } = new AppearanceObject(); }
@@ -145,7 +142,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public class CustomizationOptions { public bool AllowGroup { get; set; } = true; }
         public class FilterOptions { public bool AllowMultiSelectInCheckedFilterPopup { get; set; } public bool UseNewCustomFilterDialog { get; set; } }
-        public class SelectionOptions { public bool MultiSelect { get; set; } public GridMultiSelectMode MultiSelectMode { get; set; } }
+        public class SelectionOptions { public GridMultiSelectMode MultiSelectMode { get; set; } }
         public class ViewOptions { public bool ShowAutoFilterRow { get; set; } public bool ShowFooter { get; set; } public bool ShowGroupPanel { get; set; } = true; }
     }
 }

@@ -13,23 +13,19 @@ using LPadding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization }
     public enum LayoutType { Horizontal, Vertical }
 
     public struct Padding
     {
-        public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        internal int Left, Right, Top, Bottom;
     }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
+    public enum TextAlignModeItem { UseParentOptions, CustomSize }
 
     /// <summary>A cell of the layout: bounds inside its group, caption and visibility.</summary>
     public class BaseLayoutItem : Component, ISupportInitialize
@@ -53,9 +49,6 @@ namespace DevExpress.XtraLayout
         public Point Location { get { return location; } set { location = value; Changed(); } }
         public Size Size { get { return size; } set { size = value; Changed(); } }
         public int X => location.X;
-        public int Y => location.Y;
-        public int Width => size.Width;
-        public int Height => size.Height;
         public Rectangle Bounds => new Rectangle(location, size);
         public bool AllowHotTrack { get; set; }
         public LPadding? Padding { get; set; }
@@ -63,9 +56,9 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public ToolTipOptions OptionsToolTip { get; } = new ToolTipOptions();
-        public BaseLayoutItem Parent { get; internal set; }
+        internal BaseLayoutItem Parent;
         internal LayoutControl Control0 => Owner ?? Parent?.Control0;
-        internal bool Shown => visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime;
+        internal bool Shown => visibility == LayoutVisibility.Always;
         internal void Changed() { Control0?.Arrange(); }
         public void BeginInit() { }
         public void EndInit() { Changed(); }
@@ -113,7 +106,6 @@ namespace DevExpress.XtraLayout
         }
         public ItemList<BaseLayoutItem> TabPages { get; } = new ItemList<BaseLayoutItem>();
         public LayoutControlGroup SelectedTabPage { get { return selected ?? TabPages.OfType<LayoutControlGroup>().FirstOrDefault(g => g.Shown); } set { selected = value; Changed(); } }
-        public int SelectedTabPageIndex { get { return TabPages.IndexOf(SelectedTabPage); } set { SelectedTabPage = TabPages[value] as LayoutControlGroup; } }
     }
 
     /// <summary>Places each item's control at the item's bounds (from the designer), draws captions, frames and tab headers.</summary>
@@ -165,16 +157,17 @@ namespace DevExpress.XtraLayout
             var g = item as LayoutControlGroup;
             if (item is TabbedControlGroup) { l = rt = b = 12; t = 35; }
             else if (item == root) { var pd = item.Padding; l = pd.HasValue ? pd.Value.Left + 1 : 10; rt = pd.HasValue ? pd.Value.Right + 1 : 10; t = pd.HasValue ? pd.Value.Top + 1 : 10; b = pd.HasValue ? pd.Value.Bottom + 1 : 10; }
-            else if (g != null && !g.GroupBordersVisible) { var pd = item.Padding ?? new LPadding(0); l = pd.Left; rt = pd.Right; t = pd.Top; b = pd.Bottom; }
+            else if (g != null && !g.GroupBordersVisible) { var pd = item.Padding ?? default(LPadding); l = pd.Left; rt = pd.Right; t = pd.Top; b = pd.Bottom; }
             else { l = rt = 5; t = item.TextVisible ? 21 : 5; b = 3; }
             return new Rectangle(r.X + l, r.Y + t, Math.Max(0, r.Width - l - rt), Math.Max(0, r.Height - t - b));
         }
 
         Rectangle Child(BaseLayoutItem child, Rectangle content, int designHeight, int dy)
         {
-            int x = content.X + (int)Math.Round(child.X * sx), right = content.X + (int)Math.Round((child.X + child.Width) * sx);
-            int h = child.Height + (child.Y + child.Height >= designHeight - 1 ? dy : 0);
-            return new Rectangle(x, content.Y + child.Y, right - x, Math.Max(0, h));
+            var b = child.Bounds;
+            int x = content.X + (int)Math.Round(b.X * sx), right = content.X + (int)Math.Round(b.Right * sx);
+            int h = b.Height + (b.Bottom >= designHeight - 1 ? dy : 0);
+            return new Rectangle(x, content.Y + b.Y, right - x, Math.Max(0, h));
         }
 
         void Place(BaseLayoutItem item, Rectangle r, bool visible, bool enabled)
@@ -212,7 +205,7 @@ namespace DevExpress.XtraLayout
                 if (c.Parent != this) Controls.Add(c);
                 var inner = Rectangle.Inflate(r, -2, -2);
                 // Single-line editors keep their own height, as with the vendor's AutoHeight.
-                if (c is XtraEditors.BaseEdit be && !(c is XtraEditors.MemoEdit) && be.Properties.AutoHeight && inner.Height > 20) inner.Height = 20;
+                if (c is XtraEditors.BaseEdit be && !(c is XtraEditors.MemoEdit) && be.Item.AutoHeight && inner.Height > 20) inner.Height = 20;
                 if (visible && li.TextVisible && !string.IsNullOrEmpty(li.Text))
                 {
                     Rectangle label;
@@ -246,8 +239,8 @@ namespace DevExpress.XtraLayout
         void PlaceChildren(BaseLayoutItem g, IEnumerable<BaseLayoutItem> items, Rectangle r, bool visible, bool enabled, BaseLayoutItem only = null)
         {
             var content = Content(g, r);
-            var dy = content.Height - Content(g, new Rectangle(Point.Empty, g.Size.IsEmpty ? r.Size : g.Size)).Height;
             var designHeight = Content(g, new Rectangle(Point.Empty, g.Size.IsEmpty ? r.Size : g.Size)).Height;
+            var dy = content.Height - designHeight;
             foreach (var child in items.ToList())
             {
                 child.Parent = g;

@@ -12,13 +12,13 @@ using DevExpress.XtraRichEdit.Services;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum RichEditViewType { PrintLayout, Draft, Simple }
-    public enum RichEditRulerVisibility { Auto, Visible, Hidden }
+    public enum RichEditViewType { PrintLayout, Simple }
+    public enum RichEditRulerVisibility { Auto }
     public enum DocumentViewDirection { Horizontal, Vertical }
 
     public class PopupMenuShowingEventArgs : EventArgs
     {
-        public PopupMenuShowingEventArgs(RichEditPopupMenu menu) { Menu = menu; }
+        internal PopupMenuShowingEventArgs(RichEditPopupMenu menu) { Menu = menu; }
         public RichEditPopupMenu Menu { get; set; }
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -44,7 +44,6 @@ namespace DevExpress.XtraRichEdit
         }
         public override string Text { get { return Box == null ? string.Empty : Box.Text; } set { Box.Text = value ?? string.Empty; highlightTimer.Stop(); Highlight(); } }
         public Document Document { get; }
-        public bool ReadOnly { get { return Box.ReadOnly; } set { Box.ReadOnly = value; } }
         public RichEditViewType ActiveViewType { get; set; } = RichEditViewType.PrintLayout;
         public DocumentViewDirection DocumentViewDirection { get; set; }
         public ViewsOptions Views { get; } = new ViewsOptions();
@@ -54,10 +53,9 @@ namespace DevExpress.XtraRichEdit
         public void EndUpdate() { if (--updates <= 0) { updates = 0; Highlight(); } }
         public void AddService(Type serviceType, object service) { services[serviceType] = service; Highlight(); }
         public void RemoveService(Type serviceType) { services.Remove(serviceType); }
-        public object GetService(Type serviceType) { object s; return services.TryGetValue(serviceType, out s) ? s : null; }
 
         void ScheduleHighlight() { highlightTimer.Stop(); if (services.ContainsKey(typeof(ISyntaxHighlightService))) highlightTimer.Start(); }
-        void Highlight() { if (updates == 0) (GetService(typeof(ISyntaxHighlightService)) as ISyntaxHighlightService)?.Execute(); }
+        void Highlight() { object s; if (updates == 0 && services.TryGetValue(typeof(ISyntaxHighlightService), out s)) ((ISyntaxHighlightService)s).Execute(); }
 
         /// <summary>Builds the standard edit menu, lets the handlers change it, then shows what is left.</summary>
         void ShowMenu(Point p)
@@ -108,7 +106,6 @@ namespace DevExpress.XtraRichEdit.Services
     public interface ISyntaxHighlightService
     {
         void Execute();
-        void ForceExecute();
     }
 }
 
@@ -117,17 +114,16 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class SyntaxHighlightProperties
     {
         public Color? ForeColor { get; set; }
-        public Color? BackColor { get; set; }
     }
 
     /// <summary>A run of text (start and length in characters, a line break counting one) and its colours.</summary>
     public class SyntaxHighlightToken
     {
         public SyntaxHighlightToken(int start, int length, SyntaxHighlightProperties properties) { Start = start; Length = length; Properties = properties; }
-        public int Start { get; }
-        public int Length { get; }
-        public int End => Start + Length;
-        public SyntaxHighlightProperties Properties { get; }
+        internal int Start { get; }
+        internal int Length { get; }
+        internal int End => Start + Length;
+        internal SyntaxHighlightProperties Properties { get; }
     }
 
     /// <summary>The editor's document: its text, page and style settings, and syntax colouring.</summary>
@@ -136,35 +132,30 @@ namespace DevExpress.XtraRichEdit.API.Native
         readonly RichEditControl owner;
         readonly Dictionary<string, CharacterStyle> styles = new Dictionary<string, CharacterStyle>();
         internal Document(RichEditControl owner) { this.owner = owner; Sections = new List<Section> { new Section() }; }
-        public string Text { get { return owner.Text; } set { owner.Text = value; } }
         public IList<Section> Sections { get; }
         public StyleCollection CharacterStyles => new StyleCollection(styles);
-        public void BeginUpdate() { owner.BeginUpdate(); }
-        public void EndUpdate() { owner.EndUpdate(); }
         /// <summary>Colours each token's text (neighbouring runs of one colour at once); the selection is kept.</summary>
         public void ApplySyntaxHighlight(List<SyntaxHighlightToken> tokens)
         {
             var box = owner.Box;
             int start = box.SelectionStart, length = box.SelectionLength, len = box.TextLength;
-            Color fore = owner.ForeColor, back = box.BackColor;
+            Color fore = owner.ForeColor;
             owner.Coloring = true;
             try
             {
                 box.SelectAll();
                 box.SelectionFont = box.Font;
                 box.SelectionColor = fore;
-                box.SelectionBackColor = back;
                 for (int i = 0; i < tokens.Count; i++)
                 {
                     var t = tokens[i];
-                    Color f = t.Properties?.ForeColor ?? fore, b = t.Properties?.BackColor ?? back;
+                    Color f = t.Properties?.ForeColor ?? fore;
                     int end = t.End;
-                    while (i + 1 < tokens.Count && tokens[i + 1].Start == end && Same(tokens[i + 1].Properties?.ForeColor ?? fore, f) && Same(tokens[i + 1].Properties?.BackColor ?? back, b)) end = tokens[++i].End;
+                    while (i + 1 < tokens.Count && tokens[i + 1].Start == end && Same(tokens[i + 1].Properties?.ForeColor ?? fore, f)) end = tokens[++i].End;
                     if (t.Start >= len) break;
-                    if (Same(f, fore) && Same(b, back)) continue;
+                    if (Same(f, fore)) continue;
                     box.Select(t.Start, Math.Min(end, len) - t.Start);
                     box.SelectionColor = f;
-                    if (!Same(b, back)) box.SelectionBackColor = b;
                 }
                 box.Select(start, length);
             }

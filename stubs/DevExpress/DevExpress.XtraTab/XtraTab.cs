@@ -5,12 +5,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabPageImagePosition { None, Near, Far, Center }
+    public enum TabPageImagePosition { None, Far }
 
     public class TabPageChangingEventArgs : CancelEventArgs
     {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
+        internal TabPageChangingEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
     public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
@@ -52,7 +51,7 @@ namespace DevExpress.XtraTab
         {
             var page = SelectedTab as XtraTabPage;
             if (reverting || page == current) return;
-            var args = new TabPageChangingEventArgs(current, page);
+            var args = new TabPageChangingEventArgs(page);
             SelectedPageChanging?.Invoke(this, args);
             if (args.Cancel && current != null && TabPages.Contains(current))
             {

@@ -8,9 +8,8 @@ namespace DevExpress.XtraTreeList.Nodes
     public class TreeListNode
     {
         readonly IDictionary<string, object> values;
-        public TreeListNode(IDictionary<string, object> values) { this.values = values ?? new Dictionary<string, object>(); }
-        public object GetValue(string column) { object v; return column != null && values.TryGetValue(column, out v) ? v : null; }
-        public void SetValue(string column, object value) { values[column] = value; }
+        internal TreeListNode(IDictionary<string, object> values) { this.values = values; }
+        public object GetValue(string column) { object v; return values.TryGetValue(column, out v) ? v : null; }
     }
 }
 
@@ -18,11 +17,9 @@ namespace DevExpress.XtraTreeList
 {
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(Nodes.TreeListNode oldNode, Nodes.TreeListNode node) { OldNode = oldNode; Node = node; }
-        public Nodes.TreeListNode OldNode { get; }
+        internal FocusedNodeChangedEventArgs(Nodes.TreeListNode node) { Node = node; }
         public Nodes.TreeListNode Node { get; }
     }
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 }
 
 namespace DevExpress.XtraTreeList.Columns

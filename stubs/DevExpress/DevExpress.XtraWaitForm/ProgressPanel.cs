@@ -24,7 +24,6 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public int BarAnimationElementThickness { get; set; }
-        public string Caption { get { return caption.Text; } set { caption.Text = value; } }
         public string Description { get { return description.Text; } set { description.Text = value; } }
     }
 }

@@ -30,13 +30,11 @@ namespace DevExpress.XtraWizard
     public class CompletionWizardPage : BaseWizardPage
     {
         public CompletionWizardPage() { Text = "Completing the wizard"; }
-        public string FinishText { get; set; }
-        internal override string Description => FinishText;
     }
 
     public class WizardCommandButtonClickEventArgs : EventArgs
     {
-        public WizardCommandButtonClickEventArgs(BaseWizardPage page) { Page = page; }
+        internal WizardCommandButtonClickEventArgs(BaseWizardPage page) { Page = page; }
         public BaseWizardPage Page { get; }
         public bool Handled { get; set; }
     }
@@ -44,21 +42,12 @@ namespace DevExpress.XtraWizard
 
     public class WizardPageChangingEventArgs : CancelEventArgs
     {
-        public WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
+        internal WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
         public BaseWizardPage PrevPage { get; }
         public BaseWizardPage Page { get; set; }
         public Direction Direction { get; }
     }
     public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
-
-    public class WizardPageChangedEventArgs : EventArgs
-    {
-        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction) { PrevPage = prevPage; Page = page; Direction = direction; }
-        public BaseWizardPage PrevPage { get; }
-        public BaseWizardPage Page { get; }
-        public Direction Direction { get; }
-    }
-    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
 
     /// <summary>Shows the selected page under a header with its title and description, and the Back/Next/Finish/Cancel buttons below.</summary>
     public class WizardControl : Control, ISupportInitialize
@@ -70,16 +59,15 @@ namespace DevExpress.XtraWizard
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             foreach (var b in new[] { back, next, cancel }) Controls.Add(b);
-            back.Click += (s, e) => Move(-1);
-            next.Click += (s, e) => { if (IsLast) Finish(); else Move(1); };
-            cancel.Click += (s, e) => { var a = new CancelEventArgs(); CancelClick?.Invoke(this, a); if (!a.Cancel) FindForm()?.Close(); };
+            back.Click += (s, e) => Step(-1);
+            next.Click += (s, e) => { if (IsLast) Finish(); else Step(1); };
+            cancel.Click += (s, e) => FindForm()?.Close();
             Pages.Changed += (s, e) => { foreach (var p in Pages) if (p.Parent != this) Controls.Add(p); ShowPage(); };
         }
         public ItemList<BaseWizardPage> Pages { get; } = new ItemList<BaseWizardPage>();
         public event WizardPageChangingEventHandler SelectedPageChanging;
-        public event WizardPageChangedEventHandler SelectedPageChanged;
         public event WizardCommandButtonClickEventHandler NextClick, PrevClick;
-        public event CancelEventHandler FinishClick, CancelClick;
+        public event CancelEventHandler FinishClick;
         public BaseWizardPage SelectedPage
         {
             get { return selected ?? Pages.FirstOrDefault(); }
@@ -88,7 +76,7 @@ namespace DevExpress.XtraWizard
         bool IsLast => Pages.Count == 0 || Pages.IndexOf(SelectedPage) == Pages.Count - 1;
 
         /// <summary>Raises Next/PrevClick; unless handled, moves one page and lets SelectedPageChanging redirect or cancel the move.</summary>
-        void Move(int step)
+        void Step(int step)
         {
             var from = SelectedPage;
             var a = new WizardCommandButtonClickEventArgs(from);
@@ -106,7 +94,6 @@ namespace DevExpress.XtraWizard
             if (e.Cancel || e.Page == null || IsDisposed) return;
             selected = e.Page;
             ShowPage();
-            SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(from, selected, direction));
         }
         void Finish()
         {
