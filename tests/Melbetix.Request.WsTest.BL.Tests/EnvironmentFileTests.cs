@@ -11,9 +11,9 @@ namespace Melbetix.Request.WsTest.BL.Tests
 {
     public class EnvironmentFileTests
     {
-        private static EnvironmentData NewEnvironment(string sts = "http://127.0.0.1:5000/sts")
+        private static EnvironmentData NewEnvironment()
         {
-            return new EnvironmentData("Local", "http://127.0.0.1:5000/gw", sts, "http://127.0.0.1:5000/rc", "http://127.0.0.1:5000/iss/",
+            return new EnvironmentData("Local", "http://127.0.0.1:5000/gw", "http://127.0.0.1:5000/sts", "http://127.0.0.1:5000/rc", "http://127.0.0.1:5000/iss/",
                 "http://127.0.0.1:5000/es/Thin", "http://127.0.0.1:5000/auth", new EnviromentSecurity(), "#FF0000", "http://127.0.0.1:5000/", null);
         }
 

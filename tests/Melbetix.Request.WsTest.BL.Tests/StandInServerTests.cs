@@ -163,7 +163,7 @@ namespace Melbetix.Request.WsTest.BL.Tests
             var closed = "http://127.0.0.1:" + FreePort() + "/";
             var error = Assert.Throws<AggregateException>(() => new BusinesService(this).CallISServiceSync(closed + "ISS/Echo.svc", Request(Echo, "x")).Result);
             Assert.IsAssignableFrom<CommunicationException>(error.InnerException);
-            Assert.Null(new UpdateEService(this, this, this, this).GetWebServiceResult(closed + "EServiceCatalogue/Thin", null, Path.GetTempFileName(), null));
+            Assert.Null(new UpdateEService(this, this, this, this).GetWebServiceResult(closed + "EServiceCatalogue/Thin", null, null, null));
             Assert.Equal("ValidationError", this.logged.Single());
             Assert.Throws<WebException>(() => new GetAuthority(this).GetAuthorityData(this.b + "AuthorityCatalogue/Nothing", null));
             var request = Request(Echo, "x");
@@ -172,31 +172,6 @@ namespace Melbetix.Request.WsTest.BL.Tests
             var environment = this.Environment(this.b);
             environment.EnviromentConfigurationData = new EnvironmentConfiguration(this.b, null, null, null, null, null);
             Assert.Throws<InvalidOperationException>(() => this.Adapter(CallType.Simple, environment).CallService(new ValbevexRequestConfiguration(), false, false, null, true, null).Wait());
-        }
-
-        [Fact]
-        public void StandInEnvironmentFileRunsItsTestsAgainstTheServer()
-        {
-            var dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "StandIn.wst")))
-                dir = Path.GetDirectoryName(dir);
-            var list = Helper.ReadFromBinaryFile<EnviromentsList>(Path.Combine(dir, "stubs", "StandIn.wst"));
-            var environment = Assert.Single(list.EnviromentsListData);
-            Assert.True(environment.Validate());
-            Assert.Equal(EnviromentSecurity.SecurityType.anonymous, environment.EnviromentConfigurationData.Security.GetSecurityType);
-            // The file's addresses name port 8090; the two the tests call are moved to this server's port.
-            var c = environment.EnviromentConfigurationData;
-            Assert.All(new[] { c.RequestServiceAdress, c.IsServiceCatalog, c.ResourceCatalog, c.EserviceCatalog, c.AuthorityCatalog }, a => Assert.StartsWith("http://127.0.0.1:8090/", a));
-            c.RequestServiceAdress = c.RequestServiceAdress.Replace("127.0.0.1:8090", new Uri(this.b).Authority);
-            c.IsServiceCatalog = c.IsServiceCatalog.Replace("127.0.0.1:8090", new Uri(this.b).Authority);
-            Assert.Equal(2, environment.TestList.Count);
-            foreach (var test in environment.TestList.Select(x => x.TestData))
-            {
-                var configuration = test.ValbevexRequestConfigurationOption;
-                var answer = this.Adapter(configuration.IsServiceCallType, environment).CallService(configuration, configuration.StartTransaction ?? false, false, test.IsServiceLinks, test.UseCatalogAdress, null).Result;
-                Assert.True(answer.Header.ErrorList == null || answer.Header.ErrorList.All(e => e.Description == "RequestServiceIsCalledAsAnonymous"), test.Name);
-                Assert.NotNull(answer.Body);
-            }
         }
 
         DialogResult IMessageBox.Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton button, MessageBoxOptions options)

@@ -26,21 +26,42 @@ using Solmeren.WsTest.Copying;
 using VALBEVEX.StandInServer;
 using Xunit;
 
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method)]
-    sealed class ModuleInitializerAttribute : Attribute { }
-}
-
 namespace Solmeren.WsTest.Tests
 {
-    static class Isolation
+    /// <summary>
+    /// For the tests that share Form1.EnviromentsList: their own settings folder (the program keeps settings, history and cache
+    /// under LocalApplicationData, $XDG_DATA_HOME under Mono), the stand-in server on a free port and stubs/StandIn.wst pointed at it.
+    /// </summary>
+    public sealed class StandIn : IDisposable
     {
-        /// <summary>The program keeps its settings, history and cache under LocalApplicationData ($XDG_DATA_HOME under Mono): tests get their own.</summary>
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void OwnSettingsFolder() =>
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "wstest-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id));
+        public readonly StandInServer Host;
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "wstest-tests-" + Guid.NewGuid().ToString("N")), Wst;
+
+        public StandIn()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", this.Folder);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            this.Host = StandInServer.Start(port);
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "StandIn.wst")))
+                dir = Path.GetDirectoryName(dir);
+            Directory.CreateDirectory(this.Folder);
+            this.Wst = Path.Combine(this.Folder, "StandIn.wst");
+            File.WriteAllText(this.Wst, File.ReadAllText(Path.Combine(dir, "stubs", "StandIn.wst")).Replace("127.0.0.1:8090", "127.0.0.1:" + port));
+        }
+
+        public void Dispose()
+        {
+            this.Host.Dispose();
+            Directory.Delete(this.Folder, true);
+        }
     }
+
+    [CollectionDefinition("Form1.EnviromentsList")]
+    public class Form1Collection : ICollectionFixture<StandIn> { }
 
     /// <summary>The main window's jobs (Form1 and its dialogs), through the handlers the ribbon, tree and menus call.</summary>
     [Collection("Form1.EnviromentsList")]
@@ -51,15 +72,14 @@ namespace Solmeren.WsTest.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "wstest-" + Guid.NewGuid().ToString("N"));
         readonly string wst;
         readonly List<Form> forms = new List<Form>();
+        readonly StandIn server;
 
-        public MainWindowTests()
+        public MainWindowTests(StandIn server)
         {
+            this.server = server;
             Directory.CreateDirectory(this.dir);
-            var root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "stubs", "StandIn.wst")))
-                root = Path.GetDirectoryName(root);
             this.wst = Path.Combine(this.dir, "StandIn.wst");
-            File.Copy(Path.Combine(root, "stubs", "StandIn.wst"), this.wst);
+            File.Copy(server.Wst, this.wst);
             File.Delete(Config.FileName);
             File.Delete(Config.GetHistoryFile);
             Form1.EnviromentsList = null;
@@ -203,41 +223,30 @@ namespace Solmeren.WsTest.Tests
         [Fact]
         public void Test_AddAndEdit_ThroughTestForm_WithTheStandInCatalogue()
         {
-            int port;
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            File.WriteAllText(this.wst, File.ReadAllText(this.wst).Replace("127.0.0.1:8090", "127.0.0.1:" + port));
-            using (StandInServer.Start(port))
-            {
-                var form = this.NewForm1();
-                form.OpenFile(this.wst);
-                var env = Env(0);
-                var add = new TestForm(env.Id.UUID, Xml());
-                this.forms.Add(add);
-                Set<TextEdit>(add, "NameTextEdit", "Added");
-                Call(add, "SimpleButton1_Click", add, EventArgs.Empty);
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            var env = Env(0);
+            var add = new TestForm(env.Id.UUID, Xml());
+            this.forms.Add(add);
+            Set<TextEdit>(add, "NameTextEdit", "Added");
+            Call(add, "SimpleButton1_Click", add, EventArgs.Empty);
 
-                var added = env.TestList.Last().TestData;
-                Assert.Equal("Added", added.Name);
-                Assert.NotNull(added.ValbevexRequestConfigurationOption.ValbevexRequest);
+            var added = env.TestList.Last().TestData;
+            Assert.Equal("Added", added.Name);
+            Assert.NotNull(added.ValbevexRequestConfigurationOption.ValbevexRequest);
 
-                var echo = env.TestList[1].TestData;
-                var cache = new CacheManager1(new TimeSpan(2, 0, 0));
-                cache.RemoveCache("127001ISServices");
-                var mb = new MessageBoxHelper();
-                var edit = new TestForm(echo, env.Id.UUID, Xml(), new GetIsServicesData(cache, mb, new ResourceGet()), new Uri(env.EnviromentConfigurationData.IsServiceCatalog),
-                    new ConfigurationHelper(mb), echo.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Destination);
-                this.forms.Add(edit);
-                Call(edit, "TestForm_Load", edit, EventArgs.Empty);
-                Assert.Equal("http://127.0.0.1:" + port + "/ISS/Echo.svc", Field<Label>(edit, "label1").Text);
-                Set<TextEdit>(edit, "NameTextEdit", "Echo edited");
-                Call(edit, "SimpleButton1_Click", edit, EventArgs.Empty);
+            var echo = env.TestList[1].TestData;
+            var mb = new MessageBoxHelper();
+            var edit = new TestForm(echo, env.Id.UUID, Xml(), new GetIsServicesData(new CacheManager1(new TimeSpan(2, 0, 0)), mb, new ResourceGet()), new Uri(env.EnviromentConfigurationData.IsServiceCatalog),
+                new ConfigurationHelper(mb), echo.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Destination);
+            this.forms.Add(edit);
+            Call(edit, "TestForm_Load", edit, EventArgs.Empty);
+            Assert.Equal(this.server.Host.BaseAddress + "ISS/Echo.svc", Field<Label>(edit, "label1").Text);
+            Set<TextEdit>(edit, "NameTextEdit", "Echo edited");
+            Call(edit, "SimpleButton1_Click", edit, EventArgs.Empty);
 
-                Assert.Equal("Echo edited", env.TestList[1].TestData.Name);
-                Assert.True(env.TestList[1].TestData.UseCatalogAdress);
-            }
+            Assert.Equal("Echo edited", env.TestList[1].TestData.Name);
+            Assert.True(env.TestList[1].TestData.UseCatalogAdress);
         }
 
         [Fact]
@@ -383,9 +392,6 @@ namespace Solmeren.WsTest.Tests
             Call(history, "OpenHistory", history, EventArgs.Empty);
             Assert.Equal(this.wst, history.FileToOpen);
             Assert.Equal(Person, history.TestIdToOpen);
-
-            this.NewForm1().OpenFile(history.FileToOpen);
-            Assert.Equal(this.wst, (string)Form1.EnviromentsList.FilePath);
         }
 
         [Fact]

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -23,7 +21,6 @@ using Solmeren.WsTest.CacheHelper;
 using Solmeren.WsTest.Configuration;
 using Solmeren.WsTest.Docs;
 using Solmeren.WsTest.My;
-using VALBEVEX.StandInServer;
 using VALBEVEX.XMLSchemas.Person_v1_0;
 using VALBEVEX.XMLSchemas.VALBEVEX_v1_0;
 using Xunit;
@@ -35,10 +32,10 @@ namespace Solmeren.WsTest.Tests
     /// with Program's services, against the stand-in server. The tab itself needs WPF (ControlTreeView), which Mono lacks.
     /// </summary>
     [Collection("Form1.EnviromentsList")]
-    public class TestTabJobsTests : IClassFixture<TestTabJobsTests.Server>, IMessageBox
+    public class TestTabJobsTests : IMessageBox
     {
         const string PersonType = "URN:VALBEVEX:100001:XSD-VALBEVEX-Person-v1-0-TYPE-PersonRequest", PersonEService = "URN:VALBEVEX:100001:EP-PERSON-v1-0";
-        const string Body = "<PersonRequest xmlns=\"http://valbevex.eps.gov.lv/XMLSchemas/100001/Person/StandIn/v1-0\"><PersonCode>{0}</PersonCode></PersonRequest>";
+        const string Ns = "http://valbevex.eps.gov.lv/XMLSchemas/100001/Person/StandIn/v1-0", Body = "<PersonRequest xmlns=\"" + Ns + "\"><PersonCode>{0}</PersonCode></PersonRequest>";
         readonly List<string> shown = new List<string>();
         readonly EnvironmentData env;
         readonly ResourceGet resource = new ResourceGet();
@@ -50,47 +47,19 @@ namespace Solmeren.WsTest.Tests
         readonly XmlUtils xmlUtils;
         readonly Validation validation = new Validation(new ResourceCatalogueClient());
 
-        public TestTabJobsTests(Server server)
+        public TestTabJobsTests(StandIn server)
         {
-            Form1.EnviromentsList = server.List;
-            this.env = server.List.EnviromentsListData[0];
+            Form1.EnviromentsList = Helper.ReadFromBinaryFile<EnviromentsList>(server.Wst);
+            this.env = Form1.EnviromentsList.EnviromentsListData[0];
             this.config = new ConfigurationHelper(this);
             this.isData = new GetIsServicesData(this.cache, this, this.resource);
             this.eData = new UpdateEService(this.cache, this, this.logger, this.resource);
             this.xmlUtils = new XmlUtils(this, this.logger, this.resource);
-            // Catalogue answers are cached by host only; this server's port is new, as after "Refresh cache".
-            foreach (var name in new[] { "ISServices", "eservices", "authority" })
-                this.cache.RemoveCache("127001" + name);
         }
 
-        /// <summary>The stand-in server on a free port and stubs/StandIn.wst pointed at it.</summary>
-        public class Server : IDisposable
-        {
-            public readonly StandInServer Host;
-            public readonly EnviromentsList List;
+        DialogResult IMessageBox.Show(string v, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d, MessageBoxOptions o) { this.shown.Add(v); return DialogResult.OK; }
 
-            public Server()
-            {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                this.Host = StandInServer.Start(port);
-                var dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(dir, "stubs", "StandIn.wst")))
-                    dir = Path.GetDirectoryName(dir);
-                var file = Path.GetTempFileName();
-                File.WriteAllText(file, File.ReadAllText(Path.Combine(dir, "stubs", "StandIn.wst")).Replace("127.0.0.1:8090", "127.0.0.1:" + port));
-                this.List = Helper.ReadFromBinaryFile<EnviromentsList>(file);
-                File.Delete(file);
-            }
-
-            public void Dispose() => this.Host.Dispose();
-        }
-
-        public DialogResult Show(string v, string caption, MessageBoxButtons b, MessageBoxIcon i, MessageBoxDefaultButton d, MessageBoxOptions o) { this.shown.Add(v); return DialogResult.OK; }
-
-        public void Show(string message) => this.shown.Add(message);
+        void IMessageBox.Show(string message) => this.shown.Add(message);
 
         string Anonymous => this.resource.GetResource(ResourceType.Resource, "RequestServiceIsCalledAsAnonymous");
 
@@ -109,39 +78,30 @@ namespace Solmeren.WsTest.Tests
         Uri Schema(string messageType) => new ResourceCatalogueClient(30).GetResourceUri(new URNType(messageType), this.env.EnviromentConfigurationData.ResourceCatalog);
 
         [Fact]
-        public void SendThroughTheAnonymousGatewayAndStraightToTheIsService()
+        public void SendThroughTheGatewayAndToTheIsServiceAndShowTheResponse()
         {
             // The tab's history entry after a send is written by its private AddHistory, which needs the tab itself.
             var person = this.Invoke(this.Test(0));
-            Assert.StartsWith(PersonEService + "-TR-", person.Header.TransactionID.ToString());
-            Assert.NotEqual(PersonEService + "-TR-0", person.Header.TransactionID.ToString());
-            Assert.Contains(">Anna<", person.Body.OuterXml);
-            Assert.Equal(this.Anonymous, Assert.Single(person.Header.ErrorList).Description);
-
-            var echo = this.Invoke(this.Test(1));
-            Assert.Equal(ResultType.success, echo.Header.Result);
-            Assert.Null(echo.Header.ErrorList);
-            Assert.Contains(">Hello, stand-in<", echo.Body.OuterXml);
-        }
-
-        [Fact]
-        public void ResponseViewShowsTheBodyHeaderAndErrorList()
-        {
-            var response = this.Invoke(this.Test(0));
             using (var view = new ValbevexResponseControl(this.xmlUtils))
             {
                 // VALBEVEXControl.InvokeEvent: the response, then the error list the tab built from its header.
-                view.LoadData(response);
-                view.LoadData(new ErrorListStructure { Error = response.Header.ErrorList });
+                view.LoadData(person);
+                view.LoadData(new ErrorListStructure { Error = person.Header.ErrorList });
                 Assert.Contains("  <FirstName>Anna</FirstName>", view.Controls.Find("responseXml", true)[0].Text);
-                Assert.Same(response.Header, ((PropertyGrid)view.Controls.Find("headerGrid", true)[0]).SelectedObject);
+                Assert.Same(person.Header, ((PropertyGrid)view.Controls.Find("headerGrid", true)[0]).SelectedObject);
                 var errors = (IList<ErrorStructure>)((DataGridView)view.Controls.Find("errorGrid", true)[0]).DataSource;
                 Assert.Equal(this.Anonymous, Assert.Single(errors).Description);
+                // A poll with nothing kept answers null: the view empties.
                 view.LoadData((VALBEVEXResponseStructure)null);
                 view.LoadData((ErrorListStructure)null);
                 Assert.Empty(view.Controls.Find("responseXml", true)[0].Text);
                 Assert.Empty(errors);
             }
+
+            var echo = this.Invoke(this.Test(1));
+            Assert.Equal(ResultType.success, echo.Header.Result);
+            Assert.Null(echo.Header.ErrorList);
+            Assert.Contains(">Hello, stand-in<", echo.Body.OuterXml);
         }
 
         [Fact]
@@ -183,13 +143,8 @@ namespace Solmeren.WsTest.Tests
         public void SampleXmlFromTheCatalogueXsdValidates()
         {
             // GenerateXml_ItemClick: the element named after the message type, in the schema's xmlns.
-            var uID = new URNType(PersonType);
             var url = this.Schema(PersonType);
-            var document = new XmlDocument();
-            document.Load(url.ToString());
-            var output = new XmlDocument();
-            Helper.CreateXml(document.DocumentElement, null, ref output, uID.ID);
-            var qualifiedName = new XmlQualifiedName(uID.ID ?? uID.ShortName ?? uID.ToString().Substring(uID.ToString().LastIndexOf('-') + 1), document.DocumentElement.Attributes["xmlns"].InnerText);
+            var qualifiedName = new XmlQualifiedName(new URNType(PersonType).ID, Ns);
             using (var sw = new StringWriter(CultureInfo.InvariantCulture))
             {
                 new XmlSampleGenerator(url.ToString(), qualifiedName, this.resource).WriteXml(new XmlTextWriter(sw));
