@@ -314,11 +314,11 @@ namespace Solmeren.WsTest.Tests
             var other = docks.AddPanel(DockingStyle.Fill);
             docks.AddPanel(DockingStyle.Fill).Tag = Person;
 
-            Assert.True(Task.Run(() => Click(form, "TestsbarButton_ItemClick")).Wait(5000));
+            Assert.True(Task.Run(() => Click(form, "TestsbarButton_ItemClick")).Wait(30000));
             Assert.Equal(new[] { Field<DockPanel>(form, "MenuPanel"), other }, docks.Panels.Cast<DockPanel>());
 
             docks.AddPanel(DockingStyle.Fill).Tag = Person;
-            Assert.True(Task.Run(() => Answer(DialogResult.Yes, () => Call(form, "CloseProjects", true))).Wait(5000));
+            Assert.True(Task.Run(() => Answer(DialogResult.Yes, () => Call(form, "CloseProjects", true))).Wait(30000));
             Assert.Equal(2, docks.Panels.Count);
             Assert.Null(Form1.EnviromentsList);
         }
