@@ -510,6 +510,7 @@ namespace Solmeren.WsTest
                     default:
                         break;
                 }
+                EnviromentsList.SetUnsaved();
             }
         }
 

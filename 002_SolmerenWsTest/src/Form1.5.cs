@@ -229,6 +229,7 @@ namespace Solmeren.WsTest
                                 // according to whether this was a copy, then rebuilds the tree so
                                 // both environments show the change.
                                 SetNewId(Copy, TestId.Paste(targetTag.EnvIdCol), (Guid)sourceTag.TestIdCol, (Guid)targetTag.EnvIdCol);
+                                EnviromentsList.SetUnsaved();
                                 UpdateTreeView();
                             }
                     }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -12,6 +14,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
+using DevExpress.XtraWizard;
 using Melbetix.Infrastructure.ConnectToRc;
 using Melbetix.Request.WsTest.BL;
 using Melbetix.Request.WsTest.BL.Configuration;
@@ -281,6 +284,98 @@ namespace Solmeren.WsTest.Tests
             Select(form, Env(0).Name);
             Click(form, "PasteAllBtn_ItemClick");
             Assert.Equal(2, Env(0).TestList.Count);
+            Assert.Equal(moved.Id.UUID, tab.Tag);
+        }
+
+        [Fact]
+        public void NewProject_Wizard_WithAPresetAndAnonymousLogin_BuildsOneEnvironmentAndTest()
+        {
+            new ConfigurationStructure
+            {
+                DefaultDirectory = this.dir,
+                ConfigurationData = new[] { FiledsType.request, FiledsType.sts, FiledsType.resourceCatalog, FiledsType.isServiceCatalog, FiledsType.eServiceCatalog, FiledsType.authCatalog, FiledsType.appliesTo }
+                    .Select(f => new ConfigurationEnvStructure { Enviroment = "Local", Field = f, Url = WebUtility.UrlEncode("http://127.0.0.1:1/" + f) }).ToList()
+            }.SaveToFile(Config.FileName);
+            var form = this.NewForm1();
+            var wizard = new Wizard.Wizard(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml());
+            this.forms.Add(wizard);
+            var pages = Field<WizardControl>(wizard, "wizardControl1");
+            pages.SelectedPage = Field<BaseWizardPage>(wizard, "ConfiguringPage");
+            Assert.Equal(new object[] { "Local" }, Field<ComboBoxEdit>(wizard, "EnviromentPreloadCmb").Properties.Items.Cast<object>());
+            Set<TextEdit>(wizard, "EnviromentName", "Env W");
+            Set<ComboBoxEdit>(wizard, "EnviromentPreloadCmb", "Local");
+            Field<TileControl>(wizard, "LoginSelection").SelectedItem = Field<TileItem>(wizard, "AnonymousItem");
+            pages.SelectedPage = Field<BaseWizardPage>(wizard, "valbevexRequestPage");
+            Assert.Same(Field<BaseWizardPage>(wizard, "completionWizardPage1"), pages.SelectedPage);
+            Call(wizard, "WizardControl1_FinishClick", pages, new CancelEventArgs());
+            Assert.False(wizard.UseAdvancedData);
+            form.UpdateTreeView();
+
+            Assert.Equal(this.dir + @"\Env W" + Res.Wst, (string)Form1.EnviromentsList.FilePath);
+            var env = Assert.Single(Form1.EnviromentsList.EnviromentsListData);
+            Assert.Equal("http://127.0.0.1:1/isServiceCatalog", env.EnviromentConfigurationData.IsServiceCatalog);
+            Assert.StartsWith(Res.Test_, Assert.Single(env.TestList).TestData.Name);
+            Assert.Equal(3, Field<TreeView>(form, "treeView1").Nodes.All().Count());
+        }
+
+        [Fact]
+        public void Rename_OfATestAndAnEnvironment_ThroughF2AndTheTreeLabelEdit()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            var tree = Field<TreeView>(form, "treeView1");
+            var tab = Field<DockManager>(form, "dockManager1").AddPanel(DockingStyle.Fill);
+            tab.Tag = Person;
+            void Rename(string from, string to)
+            {
+                Select(form, from);
+                Call(form, "TreeView1_KeyDown", tree, new KeyEventArgs(Keys.F2));
+                tree.Controls.OfType<TextBox>().Single().Text = to;
+                tree.SelectedNode.EndEdit(false);
+            }
+
+            Rename("Person lookup through the gateway", "Person renamed");
+            Assert.Equal("Person renamed", Env(0).TestList[0].TestData.Name);
+            Assert.Equal("Person renamed", tab.Text);
+            Rename(Env(0).Name, "Env renamed");
+            Assert.Equal("Env renamed", Env(0).Name);
+            Assert.False(Form1.EnviromentsList.IsSaved);
+
+            Rename("Env renamed", "");
+            Assert.Equal("Env renamed", Env(0).Name);
+            Assert.Equal(new[] { Res.EditOperation }, Answer(DialogResult.OK, () => Rename("StandIn.wst", "Other")));
+            Assert.Equal("StandIn.wst", tree.Nodes[0].Text);
+        }
+
+        [Fact]
+        public void DragDrop_OfATest_MovesIt_AndWithCtrlCopiesIt()
+        {
+            var form = this.NewForm1();
+            form.OpenFile(this.wst);
+            new MovingType(Env(0).Id.UUID, null, MovingType.CopyinStyle.CopyEnviroment).Paste(null);
+            form.UpdateTreeView();
+            var tree = Field<TreeView>(form, "treeView1");
+            var tab = Field<DockManager>(form, "dockManager1").AddPanel(DockingStyle.Fill);
+            tab.Tag = Person;
+            void Drop(string source, string target, int keys)
+            {
+                var to = tree.Nodes.All().First(n => n.Text == target);
+                var at = tree.PointToScreen(new Point(to.Bounds.X + 2, to.Bounds.Y + 2));
+                var e = new DragEventArgs(new DataObject(tree.Nodes.All().First(n => n.Text == source)), keys, at.X, at.Y, DragDropEffects.All, DragDropEffects.None);
+                Call(form, "TreeView1_DragEnter", tree, e);
+                Call(form, "TreeView1_DragDrop", tree, e);
+            }
+
+            Drop("Person lookup through the gateway", Env(1).Name, 1);
+            Assert.Single(Env(0).TestList);
+            var moved = Env(1).TestList.Last().TestData;
+            Assert.StartsWith("Person lookup through the gateway_", moved.Name);
+            Assert.Equal(moved.Id.UUID, tab.Tag);
+            Assert.False(Form1.EnviromentsList.IsSaved);
+
+            Drop("Echo straight to the IS service", moved.Name, 1 | 8);
+            Assert.Single(Env(0).TestList);
+            Assert.StartsWith("Echo straight to the IS service_", Env(1).TestList.Last().TestData.Name);
             Assert.Equal(moved.Id.UUID, tab.Tag);
         }
 
