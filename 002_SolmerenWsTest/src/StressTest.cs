@@ -228,13 +228,15 @@ namespace Solmeren.WsTest
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            this.successLabel.Text = Configuration.Resources.Success + ": " + Volatile.Read(ref this.success);
-            this.failureLabel.Text = Configuration.Resources.Failure + ": " + Volatile.Read(ref this.failure);
             bool ended;
             lock (this.threads)
             {
                 ended = this.threads.All(x => !x.IsAlive);
             }
+
+            // Read after the check, so the counts shown once the run has ended include every call.
+            this.successLabel.Text = Configuration.Resources.Success + ": " + Volatile.Read(ref this.success);
+            this.failureLabel.Text = Configuration.Resources.Failure + ": " + Volatile.Read(ref this.failure);
 
             if (ended)
             {

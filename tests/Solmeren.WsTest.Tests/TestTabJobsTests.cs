@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using Melbetix.Infrastructure.ConnectToRc;
@@ -69,10 +70,17 @@ namespace Solmeren.WsTest.Tests
 
         static void Call(object owner, string handler) => owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
 
-        /// <summary>InvokeButtonItemClick: an adapter for the environment and call type, CallService with the test's links and the caching settings.</summary>
-        VALBEVEXResponseStructure Invoke(Test test) =>
-            new Adapter(this.env, test.ValbevexRequestConfigurationOption.IsServiceCallType, this, this.isData, new ExternalLoginForm(this.resource), this.resource, new BusinesService(this.resource))
-                .CallService(test.ValbevexRequestConfigurationOption, test.ValbevexRequestConfigurationOption.StartTransaction == true, false, test.IsServiceLinks, test.UseCatalogAdress, this.config.GetCachingSettings)?.Result;
+        /// <summary>
+        /// InvokeButtonItemClick: an adapter for the environment and call type, CallService with the test's links and the caching settings.
+        /// The call waits on a thread of its own: this one holds Mono's WinForms context, whose unpumped queue would keep the WCF reply.
+        /// </summary>
+        VALBEVEXResponseStructure Invoke(Test test)
+        {
+            var adapter = new Adapter(this.env, test.ValbevexRequestConfigurationOption.IsServiceCallType, this, this.isData, new ExternalLoginForm(this.resource), this.resource, new BusinesService(this.resource));
+            return Task.Factory.StartNew(
+                () => adapter.CallService(test.ValbevexRequestConfigurationOption, test.ValbevexRequestConfigurationOption.StartTransaction == true, false, test.IsServiceLinks, test.UseCatalogAdress, this.config.GetCachingSettings)?.Result,
+                CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default).Result;
+        }
 
         /// <summary>GenerateXml_ItemClick and UseVisualEdit_ItemClick: the schema address of the message type from the resource catalogue.</summary>
         Uri Schema(string messageType) => new ResourceCatalogueClient(30).GetResourceUri(new URNType(messageType), this.env.EnviromentConfigurationData.ResourceCatalog);
