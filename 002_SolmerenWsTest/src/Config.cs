@@ -126,7 +126,6 @@ namespace Solmeren.WsTest
             if (!TimeSpan.TryParse(this.cachingTime.Text, out var time))
             {
                 MessageBox.Show(Res.CachingDurationHhMmSs, Res.WsTestSettings, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                this.DialogResult = DialogResult.None;
                 return;
             }
 
@@ -141,6 +140,7 @@ namespace Solmeren.WsTest
             }
 
             settings.SaveToFile(FileName);
+            this.DialogResult = DialogResult.OK;
         }
 
         private void BrowseDirectory(object sender, EventArgs e)
@@ -271,7 +271,7 @@ namespace Solmeren.WsTest
                 table.Controls.Add(new Label { Text = Res.SkinEditor, AutoSize = true, Anchor = AnchorStyles.Left }, 0, 3);
                 table.Controls.Add(this.skin, 1, 3);
                 table.Controls.Add(openLog, 1, 4);
-                var ok = new Button { Text = Res.Ok, DialogResult = DialogResult.OK, AutoSize = true };
+                var ok = new Button { Text = Res.Ok, AutoSize = true };
                 ok.Click += this.SaveSettings;
                 buttons.Controls.AddRange(new Control[] { cancel, ok });
                 this.Controls.Add(table);

@@ -483,9 +483,7 @@ namespace Solmeren.WsTest
             {
                 enviroment.ShowDialog();
                 this.Enabled = true;
-                // The project is marked unsaved only when the environment list is still null after
-                // the dialog.
-                if (Form1.EnviromentsList != null && Form1.EnviromentsList.EnviromentsListData == null)
+                if (Form1.EnviromentsList != null && Form1.EnviromentsList.EnviromentsListData != null)
                 {
                     Form1.EnviromentsList.SetUnsaved();
                 }

@@ -163,6 +163,7 @@ namespace Solmeren.WsTest
                                     TestId = null;
                         }
                     EnviromentsList.EnviromentsListData.Remove(env);
+                    EnviromentsList.SetUnsaved();
                     break;
                 case SelectedData.Enviroment:
                     if (env != null)
@@ -188,6 +189,7 @@ namespace Solmeren.WsTest
                                 }
                             }
                         EnviromentsList.EnviromentsListData.Remove(env);
+                        EnviromentsList.SetUnsaved();
                         if (TestId != null)
                             if (TestId.EnvFormId == env.Id.UUID)
                                 TestId = null;
@@ -223,6 +225,7 @@ namespace Solmeren.WsTest
                                 && (Guid) dockManager1.ActivePanel.Tag == test.TestData.Id.UUID)
                                 dockManager1.ActivePanel.Close();
                             env.TestList.Remove(test);
+                            EnviromentsList.SetUnsaved();
                             if (TestId?.TestId != null && TestId.TestId.HasValue)
                                 if (TestId.TestId.Value == test.TestData.Id.UUID)
                                     TestId = null;
@@ -294,6 +297,7 @@ namespace Solmeren.WsTest
                         break;
                 }
                 Enabled = true; // A dialog ended by Hide() leaves this form disabled under Mono.
+                EnviromentsList.SetUnsaved();
             }
         }
         private void Eservice_EditValueChanged(object sender, EventArgs e)

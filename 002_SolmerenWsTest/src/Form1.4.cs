@@ -282,6 +282,7 @@ namespace Solmeren.WsTest
                                 using (var test2 = new TestForm(test?.TestData, data.EnvIdCol.Value, xmlUtils, getIsServicesData, new Uri(environmentData != null ? environmentData.FirstOrDefault()?.EnviromentConfigurationData?.IsServiceCatalog : null), configurationHelper, test?.TestData?.ValbevexRequestConfigurationOption?.ValbevexRequest?.Header?.Destination))
                                     test2.ShowDialog();
                             this.Enabled = true; // A dialog ended by Hide() leaves this form disabled under Mono.
+                            EnviromentsList.SetUnsaved();
                             if (dockManager1.Panels?.Count > 0 && dockManager1.Panels.Any(x => x.Tag is Guid && (Guid)x.Tag == test.TestData.Id.UUID))
                             {
                                 var tab = dockManager1.Panels.FirstOrDefault(x => x.Tag is Guid && (Guid)x.Tag == test.TestData.Id.UUID);

@@ -499,9 +499,8 @@ namespace Solmeren.WsTest
                 if (this.isService != null)
                 {
                     var serviceList = this.getIsServicesData.GetClassificatorData(this.isService.ToString(), this.configurationHelper.GetCachingSettings, this.destintaionId);
-                    // Unlike the Load handler, this takes the first entry returned rather than the
-                    // one matching destintaionId. It has no exception handling.
-                    this.label1.Text = serviceList?.FirstOrDefault()?.URL;
+                    // As in the Load handler, the entry matching destintaionId. It has no exception handling.
+                    this.label1.Text = serviceList?.FirstOrDefault(x => x.Urn == this.destintaionId)?.URL;
                 }
             }
             else

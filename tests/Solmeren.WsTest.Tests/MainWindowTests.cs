@@ -112,6 +112,28 @@ namespace Solmeren.WsTest.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Runs an action that shows a T modally; each step runs in turn on it from its message loop, message boxes are answered OK,
+        /// and a T still open after the last step is closed. Returns the message boxes' captions.
+        /// </summary>
+        static List<string> Drive<T>(Action action, params Action<T>[] steps) where T : Form
+        {
+            var next = 0;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    if (next < steps.Length) steps[next++](dialog); else dialog.Close();
+                    timer.Start();
+                };
+                timer.Start();
+                return Answer(DialogResult.OK, action);
+            }
+        }
+
         /// <summary>The services and main window as Program.Main builds them.</summary>
         Form1 NewForm1()
         {
@@ -192,39 +214,57 @@ namespace Solmeren.WsTest.Tests
         [Fact]
         public void Environment_AddEditDelete_ThroughEnviromentForm()
         {
+            void Add(EnviromentForm add, string name)
+            {
+                Set<TextEdit>(add, "NameTextEdit", name);
+                foreach (var field in new[] { "requestServiceEdit", "stsTextEdit", "appliesToTxt", "ResourceCatalogTxt", "ISServiceCatalog", "EServiceHyperLinkEdit1", "authorityCbx" })
+                    Set<TextEdit>(add, field, "http://127.0.0.1:1/" + field);
+                Field<XtraTabControl>(add, "LoginTabs").SelectedTabPage = Field<XtraTabPage>(add, "AnonymousPage");
+                Call(add, "AddEnviroment_Click", add, EventArgs.Empty);
+            }
+
             Config.DefaultDirecory = this.dir;
-            EnviromentForm add = null;
-            Answer(DialogResult.OK, () => add = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
-            this.forms.Add(add);
-            Set<TextEdit>(add, "NameTextEdit", "Env B");
-            foreach (var field in new[] { "requestServiceEdit", "stsTextEdit", "appliesToTxt", "ResourceCatalogTxt", "ISServiceCatalog", "EServiceHyperLinkEdit1", "authorityCbx" })
-                Set<TextEdit>(add, field, "http://127.0.0.1:1/" + field);
-            Field<XtraTabControl>(add, "LoginTabs").SelectedTabPage = Field<XtraTabPage>(add, "AnonymousPage");
-            Call(add, "AddEnviroment_Click", add, EventArgs.Empty);
+            EnviromentForm first = null;
+            Answer(DialogResult.OK, () => first = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
+            this.forms.Add(first);
+            Add(first, "Env B");
 
             Assert.StartsWith(Path.Combine(this.dir, "New_WsTest_"), ((string)Form1.EnviromentsList.FilePath).Replace('\\', Path.DirectorySeparatorChar));
             var env = Env(0);
             Assert.Equal("http://127.0.0.1:1/ISServiceCatalog", env.EnviromentConfigurationData.IsServiceCatalog);
             Assert.Equal(EnviromentSecurity.SecurityType.anonymous, env.EnviromentConfigurationData.Security.GetSecurityType);
 
-            var edit = new EnviromentForm(env, new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml());
-            this.forms.Add(edit);
-            Set<TextEdit>(edit, "NameTextEdit", "Env B2");
-            Call(edit, "AddEnviroment_Click", edit, EventArgs.Empty);
+            // Through the tree's handlers: each edit leaves the project unsaved, so closing it offers to save.
+            var form = this.NewForm1();
+            form.UpdateTreeView();
+            Form1.EnviromentsList.SetSaved();
+            Select(form, "Env B");
+            Drive<EnviromentForm>(() => Click(form, "EditAllBtn_ItemClick"), edit =>
+            {
+                Set<TextEdit>(edit, "NameTextEdit", "Env B2");
+                Call(edit, "AddEnviroment_Click", edit, EventArgs.Empty);
+            });
 
             Assert.Same(env, Env(0));
             Assert.Equal("Env B2", env.Name);
             Assert.Equal(EnviromentSecurity.SecurityType.anonymous, env.EnviromentConfigurationData.Security.GetSecurityType);
+            Assert.False(Form1.EnviromentsList.IsSaved);
 
-            var form = this.NewForm1();
-            form.UpdateTreeView();
+            Form1.EnviromentsList.SetSaved();
+            Select(form, "Env B2");
+            Drive<EnviromentForm>(() => Click(form, "AddEnviromentButton_ItemClick"), add => Add(add, "Env C"));
+            Assert.Equal("Env C", Env(1).Name);
+            Assert.False(Form1.EnviromentsList.IsSaved);
+
+            Form1.EnviromentsList.SetSaved();
             Select(form, "Env B2");
             Assert.Equal(new[] { Res.Confirmation }, Answer(DialogResult.Yes, () => Click(form, "DeleteAllBtn_ItemClick")));
-            Assert.Empty(Form1.EnviromentsList.EnviromentsListData);
+            Assert.Equal("Env C", Assert.Single(Form1.EnviromentsList.EnviromentsListData).Name);
+            Assert.False(Form1.EnviromentsList.IsSaved);
         }
 
         [Fact]
-        public void Test_AddAndEdit_ThroughTestForm_WithTheStandInCatalogue()
+        public void Test_AddEditDelete_ThroughTestForm_WithTheStandInCatalogue()
         {
             var form = this.NewForm1();
             form.OpenFile(this.wst);
@@ -238,18 +278,37 @@ namespace Solmeren.WsTest.Tests
             Assert.Equal("Added", added.Name);
             Assert.NotNull(added.ValbevexRequestConfigurationOption.ValbevexRequest);
 
-            var echo = env.TestList[1].TestData;
-            var mb = new MessageBoxHelper();
-            var edit = new TestForm(echo, env.Id.UUID, Xml(), new GetIsServicesData(new CacheManager1(new TimeSpan(2, 0, 0)), mb, new ResourceGet()), new Uri(env.EnviromentConfigurationData.IsServiceCatalog),
-                new ConfigurationHelper(mb), echo.ValbevexRequestConfigurationOption.ValbevexRequest.Header.Destination);
-            this.forms.Add(edit);
-            Call(edit, "TestForm_Load", edit, EventArgs.Empty);
-            Assert.Equal(this.server.Host.BaseAddress + "ISS/Echo.svc", Field<Label>(edit, "label1").Text);
-            Set<TextEdit>(edit, "NameTextEdit", "Echo edited");
-            Call(edit, "SimpleButton1_Click", edit, EventArgs.Empty);
-
+            // Edit and delete through the tree's handlers: each leaves the project unsaved.
+            string echoAddress = null, personAddress = null;
+            form.UpdateTreeView();
+            Form1.EnviromentsList.SetSaved();
+            Select(form, "Echo straight to the IS service");
+            Drive<TestForm>(() => Click(form, "EditAllBtn_ItemClick"), edit =>
+            {
+                echoAddress = Field<Label>(edit, "label1").Text;
+                Set<TextEdit>(edit, "NameTextEdit", "Echo edited");
+                Call(edit, "SimpleButton1_Click", edit, EventArgs.Empty);
+            });
+            Assert.Equal(this.server.Host.BaseAddress + "ISS/Echo.svc", echoAddress);
             Assert.Equal("Echo edited", env.TestList[1].TestData.Name);
             Assert.True(env.TestList[1].TestData.UseCatalogAdress);
+            Assert.False(Form1.EnviromentsList.IsSaved);
+
+            // Ticking "use the catalogue" shows the test's own service, not the catalogue's first (Echo).
+            Select(form, "Person lookup through the gateway");
+            Drive<TestForm>(() => Click(form, "EditAllBtn_ItemClick"), edit =>
+            {
+                Field<CheckEdit>(edit, "UseISServiceCatalog").Checked = false;
+                Field<CheckEdit>(edit, "UseISServiceCatalog").Checked = true;
+                personAddress = Field<Label>(edit, "label1").Text;
+            });
+            Assert.Equal(this.server.Host.BaseAddress + "ISS/Person.svc", personAddress);
+
+            Form1.EnviromentsList.SetSaved();
+            Select(form, "Echo edited");
+            Assert.Equal(new[] { Res.Confirmation }, Answer(DialogResult.Yes, () => Click(form, "DeleteAllBtn_ItemClick")));
+            Assert.Equal(2, env.TestList.Count);
+            Assert.False(Form1.EnviromentsList.IsSaved);
         }
 
         [Fact]
@@ -462,9 +521,24 @@ namespace Solmeren.WsTest.Tests
             Assert.Contains(saved.ConfigurationData, c => c.Enviroment == "Local" && c.Field == FiledsType.isServiceCatalog && WebUtility.UrlDecode(c.Url) == "http://127.0.0.1:1/is/");
             Assert.Equal(Tuple.Create(false, TimeSpan.FromMinutes(90)), new ConfigurationHelper(new MessageBoxHelper()).GetCachingSettings);
 
-            Set<TextBox>(config, "cachingTime", "ninety");
-            Assert.Equal(new[] { Res.WsTestSettings }, Answer(DialogResult.OK, () => Call(config, "SaveSettings", config, EventArgs.Empty)));
-            Assert.Equal(DialogResult.None, config.DialogResult);
+            // OK on a duration that is not hh:mm:ss says so and keeps the dialog open with the user's value; a valid one saves and closes it.
+            string kept = null;
+            var dialog = new Config(false);
+            this.forms.Add(dialog);
+            var ok = (Button)dialog.AcceptButton;
+            Assert.Equal(new[] { Res.WsTestSettings }, Drive<Config>(() => dialog.ShowDialog(), d =>
+            {
+                Set<TextBox>(d, "cachingTime", "ninety");
+                ok.PerformClick();
+            }, d =>
+            {
+                kept = Field<TextBox>(d, "cachingTime").Text;
+                Set<TextBox>(d, "cachingTime", "00:45:00");
+                ok.PerformClick();
+            }));
+            Assert.Equal("ninety", kept);
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal(TimeSpan.FromMinutes(45), new ConfigurationHelper(new MessageBoxHelper()).GetCachingSettings.Item2);
         }
 
         [Fact]

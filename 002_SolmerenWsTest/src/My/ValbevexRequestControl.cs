@@ -655,12 +655,7 @@ namespace Solmeren.WsTest.My
                         }
 
                         test.ValbevexRequestConfigurationOption.StartTransaction = StartTransaction.Checked;
-                        // The flag is only ever set to true here. Unticking the box leaves
-                        // whatever value was stored before.
-                        if (corGen.Checked)
-                        {
-                            test.ValbevexRequestConfigurationOption.IsCorrelationIdAutoInc = corGen.Checked;
-                        }
+                        test.ValbevexRequestConfigurationOption.IsCorrelationIdAutoInc = corGen.Checked;
 
                         if (!string.IsNullOrEmpty(richEditControl1.Text))
                         {

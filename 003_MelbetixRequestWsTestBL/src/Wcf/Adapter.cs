@@ -173,7 +173,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
 
             if (this.EnvConfig?.EnviromentConfigurationData?.Security != null)
             {
-                if (this.token == null || this.token.ValidTo < DateTime.Now.AddMinutes(-5) || (this.EnvConfig.EnviromentConfigurationData.Security.GetSecurityType != EnviromentSecurity.SecurityType.external && this.EnvConfig.EnviromentConfigurationData.Security.IsChanged))
+                if (this.token == null || this.token.ValidTo < DateTime.Now.AddMinutes(5) || (this.EnvConfig.EnviromentConfigurationData.Security.GetSecurityType != EnviromentSecurity.SecurityType.external && this.EnvConfig.EnviromentConfigurationData.Security.IsChanged))
                 {
                     switch (this.EnvConfig.EnviromentConfigurationData.Security.GetSecurityType)
                     {
