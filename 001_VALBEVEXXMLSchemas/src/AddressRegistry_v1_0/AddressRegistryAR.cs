@@ -101,7 +101,7 @@ namespace VALBEVEX.XMLSchemas.AddressRegistry_v1_0 {
 		
 		public static bool Equals(CadastreAddressIDType v1, CadastreAddressIDType v2)
 		{
-			if (object.Equals(v1, v2)) return true;
+			if (object.ReferenceEquals(v1, v2)) return true;
 			if (object.Equals(v1, null) || object.Equals(v2, null)) return false;
 			return (v1.CadastreAddressID == v2.CadastreAddressID);
 		}
