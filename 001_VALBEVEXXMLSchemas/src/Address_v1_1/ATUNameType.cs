@@ -95,7 +95,7 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
