@@ -100,16 +100,16 @@ namespace VALBEVEX.XMLSchemas.Address_v1_0
 		}
 		
 		public override int GetHashCode() {
-			return this._val.GetHashCode();
+			return (this._val == null) ? 0 : this._val.GetHashCode();
 		}
 		
 		public override string ToString() {
-			return this._val.ToString();
+			return (this._val == null) ? string.Empty : this._val;
 		}
 		
 		public static bool Equals(StreetCodeType v1, StreetCodeType v2)
 		{
-			if (object.Equals(v1, v2)) return true;
+			if (object.ReferenceEquals(v1, v2)) return true;
 			if (object.Equals(v1, null) || object.Equals(v2, null)) return false;
 			return (v1.StreetCode == v2.StreetCode);
 		}
