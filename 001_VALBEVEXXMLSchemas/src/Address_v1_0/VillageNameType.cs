@@ -147,7 +147,7 @@ namespace VALBEVEX.XMLSchemas.Address_v1_0
         {
             bool rc = false;
                                    
-            if (object.Equals(v1,v2))
+            if (object.ReferenceEquals(v1,v2))
             {
                 rc = true;
             }
