@@ -99,11 +99,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
         
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
         
         public static bool Equals(ATUNameType v1, ATUNameType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if (object.Equals(v1, null) 
