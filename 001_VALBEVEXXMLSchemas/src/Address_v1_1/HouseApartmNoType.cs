@@ -96,17 +96,23 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         
         /// <remarks/>
         public override int GetHashCode() {
+            if ((this._val == null)) {
+                return 0;
+            }
             return this._val.GetHashCode();
         }
         
         /// <remarks/>
         public override string ToString() {
+            if ((this._val == null)) {
+                return string.Empty;
+            }
             return this._val.ToString();
         }
         
         /// <remarks/>
         public static bool Equals(HouseApartmNoType v1, HouseApartmNoType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((object.Equals(v1, null) 
