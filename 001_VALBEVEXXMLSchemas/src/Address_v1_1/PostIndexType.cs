@@ -91,15 +91,15 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return (this._val == null) ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
-            return _val.ToString();
+            return (_val == null) ? string.Empty : _val.ToString();
         }
         
         public static bool Equals(PostIndexType v1, PostIndexType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if (object.Equals(v1, null) 
