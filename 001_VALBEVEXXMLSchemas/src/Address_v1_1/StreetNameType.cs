@@ -105,12 +105,12 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         
         /// <remarks/>
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return (this._val == null) ? 0 : this._val.GetHashCode();
         }
         
         /// <remarks/>
         public override string ToString() {
-            return this._val.ToString();
+            return (this._val == null) ? string.Empty : this._val.ToString();
         }
         
         /// <remarks/>
