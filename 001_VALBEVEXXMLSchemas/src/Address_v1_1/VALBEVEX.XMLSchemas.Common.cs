@@ -88,11 +88,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val;
         }
 
         public static bool Equals(ATUCodeType v1, ATUCodeType v2) {
@@ -238,11 +238,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(ARCodeType v1, ARCodeType v2) {
@@ -388,11 +388,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(VillageCodeType v1, VillageCodeType v2) {
@@ -538,11 +538,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(StreetCodeType v1, StreetCodeType v2) {
@@ -924,11 +924,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_0 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(PostIndexType v1, PostIndexType v2) {

@@ -496,12 +496,12 @@ public partial class SubjectType : System.Xml.Serialization.IXmlSerializable, Sy
     
     public override int GetHashCode()
     {
-        return this._val.GetHashCode();
+        return this._val == null ? 0 : this._val.GetHashCode();
     }
     
     public override string ToString()
     {
-        return this._val.ToString();
+        return this._val ?? string.Empty;
     }
     
     public static bool operator == (SubjectType v1, SubjectType v2)
@@ -974,12 +974,12 @@ public partial class TextType : System.Xml.Serialization.IXmlSerializable, Syste
     
     public override int GetHashCode()
     {
-        return this._val.GetHashCode();
+        return this._val == null ? 0 : this._val.GetHashCode();
     }
     
     public override string ToString()
     {
-        return this._val.ToString();
+        return this._val ?? string.Empty;
     }
     
     public static bool operator == (TextType v1, TextType v2)

@@ -223,7 +223,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateCreatedType a, DateCreatedType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
@@ -359,7 +359,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateCutOffDateType a, DateCutOffDateType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
@@ -496,7 +496,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateClosedType a, DateClosedType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
@@ -633,7 +633,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateCopyrightedType a, DateCopyrightedType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
@@ -771,7 +771,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateSubmittedType a, DateSubmittedType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
