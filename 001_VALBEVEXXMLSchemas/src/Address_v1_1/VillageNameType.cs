@@ -115,7 +115,7 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         
         /// <remarks/>
         public static bool Equals(VillageNameType v1, VillageNameType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((object.Equals(v1, null) 
