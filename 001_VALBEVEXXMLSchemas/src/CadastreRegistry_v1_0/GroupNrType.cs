@@ -133,12 +133,12 @@ namespace VALBEVEX.XMLSchemas.CadastreRegistry_v1_0
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val == null ? string.Empty : _val;
         }
 
         public static bool Equals(GroupNrType v1, GroupNrType v2)
         {
-            if (Object.Equals(v1, v2))
+            if (Object.ReferenceEquals(v1, v2))
             {
                 return true;
             }
