@@ -124,12 +124,12 @@ namespace VALBEVEX.XMLSchemas.ContactInfo_v1_0
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val == null ? string.Empty : _val.ToString();
         }
 
         public static bool Equals(TelCountryCodeType v1, TelCountryCodeType v2)
         {
-            if (Object.Equals(v1, v2))
+            if (Object.ReferenceEquals(v1, v2))
             {
                 return true;
             }
