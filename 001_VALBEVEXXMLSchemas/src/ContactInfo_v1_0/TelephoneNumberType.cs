@@ -124,12 +124,12 @@ namespace VALBEVEX.XMLSchemas.ContactInfo_v1_0
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(TelephoneNumberType v1, TelephoneNumberType v2)
         {
-            if (Object.Equals(v1, v2))
+            if (Object.ReferenceEquals(v1, v2))
             {
                 return true;
             }
