@@ -83,15 +83,15 @@ namespace VALBEVEX.XMLSchemas.Document_v1_0 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val == null ? string.Empty : _val;
         }
 
         public static bool Equals(AdditionalDocumentInfoType v1, AdditionalDocumentInfoType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             } else if (object.Equals(v1, null) || 
                 object.Equals(v2, null)) {
