@@ -89,17 +89,17 @@ namespace VALBEVEX.XMLSchemas.Document_v1_0
 
         /// <remarks/>
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         /// <remarks/>
         public override string ToString() {
-            return _val.ToString();
+            return _val;
         }
 
         /// <remarks/>
         public static bool Equals(DocumentSerieType v1, DocumentSerieType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
 
