@@ -105,18 +105,18 @@ namespace VALBEVEX.XMLSchemas.LegalEntity_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(LegalEntityShortNameType v1,
                                   LegalEntityShortNameType v2)
         {
-            if (Object.Equals(v1, v2)) return true;
+            if (Object.ReferenceEquals(v1, v2)) return true;
             if (Object.Equals(v1, null) || Object.Equals(v2, null)) return false;
             if (v1.LegalEntityShortName != v2.LegalEntityShortName) return false;
             return true;
@@ -261,18 +261,18 @@ namespace VALBEVEX.XMLSchemas.LegalEntity_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(AdditionalLegalEntityInfoType v1,
                                   AdditionalLegalEntityInfoType v2)
         {
-            if (Object.Equals(v1, v2)) return true;
+            if (Object.ReferenceEquals(v1, v2)) return true;
             if (Object.Equals(v1, null) || Object.Equals(v2, null)) return false;
             if (v1.AdditionalLegalEntityInfo != v2.AdditionalLegalEntityInfo) return false;
             return true;
