@@ -128,12 +128,12 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0
 
 		public override int GetHashCode()
 		{
-			return _val.GetHashCode();
+			return _val == null ? 0 : _val.GetHashCode();
 		}
 
 		public override string ToString()
 		{
-			return _val.ToString();
+			return _val ?? string.Empty;
 		}
 
 		public static bool Equals(FullFirstNameType v1, FullFirstNameType v2) // PRQA S 3218
