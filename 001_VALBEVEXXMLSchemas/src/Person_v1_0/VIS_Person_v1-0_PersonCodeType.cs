@@ -53,7 +53,7 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0
 					throw new ArgumentException("Personal code is not valid");
 				}
 
-				this._pid = pid;
+				this._pid = pid.Replace("-", string.Empty);
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0
 
 		public override int GetHashCode()
 		{
-			return this._pid.GetHashCode(); // PRQA S 3109
+			return this._pid == null ? 0 : this._pid.GetHashCode(); // PRQA S 3109
 		}
 
 		public override string ToString()
