@@ -95,15 +95,15 @@ namespace VALBEVEX.XMLSchemas.PublicService_v1_0 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
-            return this._val.ToString();
+            return this._val ?? string.Empty;
         }
 
         public static bool Equals(NumberType v1, NumberType v2) {
-            if (System.Object.Equals(v1, v2)) {
+            if (System.Object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((System.Object.Equals(v1, null) 
@@ -238,15 +238,15 @@ namespace VALBEVEX.XMLSchemas.PublicService_v1_0 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
-            return this._val.ToString();
+            return this._val ?? string.Empty;
         }
 
         public static bool Equals(NameType v1, NameType v2) {
-            if (System.Object.Equals(v1, v2)) {
+            if (System.Object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((System.Object.Equals(v1, null) 
@@ -380,15 +380,15 @@ namespace VALBEVEX.XMLSchemas.PublicService_v1_0 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
-            return this._val.ToString();
+            return this._val ?? string.Empty;
         }
 
         public static bool Equals(DescriptionType v1, DescriptionType v2) {
-            if (System.Object.Equals(v1, v2)) {
+            if (System.Object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((System.Object.Equals(v1, null) 
