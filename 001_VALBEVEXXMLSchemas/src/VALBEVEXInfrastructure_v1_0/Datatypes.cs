@@ -510,7 +510,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEXInfrastructure_v1_0 {
         public static bool Equals(DateType v1, DateType v2)
         {
             
-            if (object.Equals(v1, v2))
+            if (object.ReferenceEquals(v1, v2))
             {
                 // if the references are the same, our type objects are equal
                 return true;
