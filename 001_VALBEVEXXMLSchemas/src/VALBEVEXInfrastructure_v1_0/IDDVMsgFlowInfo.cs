@@ -641,7 +641,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEXInfrastructure_v1_0 {
             System.Diagnostics.StackFrame stackFrame = null;
             
             if (stackTrace.FrameCount > 0) {
-                stackFrame = stackTrace.GetFrame(stackTrace.FrameCount-1);
+                stackFrame = stackTrace.GetFrame(0);
             } 
 
             this.stackTraceField = stackTrace.ToString();
