@@ -529,7 +529,7 @@ public partial class SubjectType : System.Xml.Serialization.IXmlSerializable, Sy
 
     public static bool Equals(SubjectType v1, SubjectType v2)
     {
-        if (Object.Equals(v1, v2)) {
+        if (Object.ReferenceEquals(v1, v2)) {
             return true;
         }
         if ((Object.Equals(v1, null) 
@@ -1007,7 +1007,7 @@ public partial class TextType : System.Xml.Serialization.IXmlSerializable, Syste
     
     public static bool Equals(TextType v1, TextType v2)
     {
-        if (Object.Equals(v1, v2)) {
+        if (Object.ReferenceEquals(v1, v2)) {
             return true;
         }
         if ((Object.Equals(v1, null) 
