@@ -40,9 +40,8 @@ namespace VALBEVEX.XMLSchemas
         /// </summary>
         static ValbevexServiceStructureNode GetValbevexServiceStructureXmlNode(XmlNode bodyNode)
         {
-            // Throws NullReferenceException if bodyNode is itself an XmlDocument, since its
-            // OwnerDocument is null.
-            XmlNamespaceManager nsmgr = new XmlNamespaceManager(bodyNode.OwnerDocument.NameTable);
+            // An XmlDocument has no OwnerDocument, so the document itself supplies the name table.
+            XmlNamespaceManager nsmgr = new XmlNamespaceManager(((bodyNode as XmlDocument) ?? bodyNode.OwnerDocument).NameTable);
 
             XmlRootAttribute[] rootAttrArr = (XmlRootAttribute[])typeof(VALBEVEXServiceStructure).GetCustomAttributes(typeof(XmlRootAttribute), false);
             if (rootAttrArr == null || rootAttrArr.Length == 0)
@@ -136,10 +135,9 @@ namespace VALBEVEX.XMLSchemas
                     XmlElement valbevexServiceStructureElem = VALBEVEXLib.SerializeBody((object)isServiceStructure);
                     // ImportNode is needed because the serialized element belongs to a separate
                     // XmlDocument.
-                    XmlNode valbevexServiceStructureNode = bodyNode.OwnerDocument.ImportNode(valbevexServiceStructureElem, true);
-                    // ReplaceChild works only when the header is a direct child of bodyNode; a
-                    // deeper match, found through //, throws ArgumentException.
-                    bodyNode.ReplaceChild(valbevexServiceStructureNode, isServiceElem);
+                    XmlNode valbevexServiceStructureNode = isServiceElem.OwnerDocument.ImportNode(valbevexServiceStructureElem, true);
+                    // The header is replaced within its own parent, wherever the // search found it.
+                    isServiceElem.ParentNode.ReplaceChild(valbevexServiceStructureNode, isServiceElem);
                     return true;
                 }
             }
