@@ -105,18 +105,18 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(FileNameType a,
                                   FileNameType b)
         {
-            if (Object.Equals(a, b)) return true;
+            if (Object.ReferenceEquals(a, b)) return true;
             if (Object.Equals(a, null) || Object.Equals(b, null)) return false;
             if (a.FileName != b.FileName) return false;
             return true;
@@ -264,18 +264,18 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(MimeType a,
                                   MimeType b)
         {
-            if (Object.Equals(a, b)) return true;
+            if (Object.ReferenceEquals(a, b)) return true;
             if (Object.Equals(a, null) || Object.Equals(b, null)) return false;
             if (a.Mime != b.Mime) return false;
             return true;
@@ -431,7 +431,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
         public static bool Equals(SizeType a,
                                   SizeType b)
         {
-            if (Object.Equals(a, b)) return true;
+            if (Object.ReferenceEquals(a, b)) return true;
             if (Object.Equals(a, null) || Object.Equals(b, null)) return false;
             if ((a.Size != b.Size)) return false;
             return true;
@@ -576,18 +576,18 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(OrderType a,
                                   OrderType b)
         {
-            if (Object.Equals(a, b)) return true;
+            if (Object.ReferenceEquals(a, b)) return true;
             if (Object.Equals(a, null) || Object.Equals(b, null)) return false;
             if (a.Order != b.Order) return false;
             return true;
