@@ -68,10 +68,16 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 		
 		public override int GetHashCode() {
+			if ((null == this._val)) {
+				return 0;
+			}
 			return this._val.GetHashCode();
 		}
 		
 		public override string ToString() {
+			if ((null == this._val)) {
+				return string.Empty;
+			}
 			return this._val.ToString();
 		}
 		
