@@ -78,7 +78,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
    		public static bool Equals( DateAcquiredType a, DateAcquiredType b ){
-            if ( System.Object.Equals(a, b) ) {
+            if ( System.Object.ReferenceEquals(a, b) ) {
                 return true;
              } 
             if ( System.Object.Equals(a, null) || System.Object.Equals(b, null) ){
