@@ -70,15 +70,15 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 	    }
 
 	    public override int GetHashCode( ){
-		    return this._val.GetHashCode();
+		    return this._val == null ? 0 : this._val.GetHashCode();
 	    }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val == null ? string.Empty : _val;
         }
 
    		public static bool Equals( DescriptionTableOfContentsType a, DescriptionTableOfContentsType b ){
-            if ( System.Object.Equals(a, b) ) {
+            if ( System.Object.ReferenceEquals(a, b) ) {
                 return true;
              } 
             if ( System.Object.Equals(a, null) || System.Object.Equals(b, null) ){
