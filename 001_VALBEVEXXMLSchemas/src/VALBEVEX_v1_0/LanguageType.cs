@@ -99,17 +99,17 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         
         public override int GetHashCode()
         {
-            return this._val.GetHashCode();
+            return (this._val == null) ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString()
         {
-            return this._val.ToString();
+            return (this._val == null) ? string.Empty : this._val;
         }
         
         public static bool Equals(LanguageType a, LanguageType b)
         {
-            if ((object.Equals(a, b) == true)) {
+            if ((object.ReferenceEquals(a, b) == true)) {
                 return true;
             }
             if ((object.Equals(a, null) || object.Equals(b, null))) {
