@@ -144,19 +144,18 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public override int GetHashCode()
         {
-            // With no value set, GetHashCode and ToString throw NullReferenceException.
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(RightsCopyrightType a, RightsCopyrightType b)
         {
             // Covers the same reference and both null.
-            if (Object.Equals(a, b))
+            if (Object.ReferenceEquals(a, b))
             {
                 return true;
             }
