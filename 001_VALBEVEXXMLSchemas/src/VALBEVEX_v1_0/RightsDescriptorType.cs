@@ -117,17 +117,17 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(RightsDescriptorType a, RightsDescriptorType b)
         {
-            if (Object.Equals(a, b))
+            if (Object.ReferenceEquals(a, b))
             {
                 return true;
             }
