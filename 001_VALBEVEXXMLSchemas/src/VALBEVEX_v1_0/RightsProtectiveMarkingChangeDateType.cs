@@ -142,7 +142,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public static bool Equals(RightsProtectiveMarkingChangeDateType a, RightsProtectiveMarkingChangeDateType b)
         {
-            if (Object.Equals(a, b))
+            if (Object.ReferenceEquals(a, b))
             {
                 return true;
             }
