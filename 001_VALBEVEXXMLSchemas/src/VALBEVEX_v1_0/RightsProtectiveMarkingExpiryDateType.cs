@@ -125,7 +125,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 
         public static bool Equals(RightsProtectiveMarkingExpiryDateType a, RightsProtectiveMarkingExpiryDateType b)
         {
-            if (Object.Equals(a, b))
+            if (Object.ReferenceEquals(a, b))
             {
                 return true;
             }
