@@ -333,8 +333,8 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 				return false;
 
 			// Equality compares the formatted strings case-insensitively, matching the IgnoreCase
-			// parsing. GetHashCode, however, hashes the string case-sensitively, so equal URNs
-			// that differ in case can hash differently.
+			// parsing. GetHashCode hashes the string case-insensitively as well, so equal URNs
+			// hash alike.
 			return String.Equals(v1.ToString(), v2.ToString(), StringComparison.OrdinalIgnoreCase);
 		}
 
@@ -378,7 +378,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
 			int hashCode = 0;
 			string val = this.ToString();
 			if (val != null)
-				hashCode = val.GetHashCode();
+				hashCode = StringComparer.OrdinalIgnoreCase.GetHashCode(val);
 
 			return hashCode;
 		}
