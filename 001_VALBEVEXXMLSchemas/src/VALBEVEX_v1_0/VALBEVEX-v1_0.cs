@@ -1022,7 +1022,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         
         [System.Xml.Serialization.XmlElementAttribute("VALBEVEXServiceData", typeof(VALBEVEXServiceStructure))]
         [System.Xml.Serialization.XmlElementAttribute("VALBEVEXServiceDataEx", typeof(VALBEVEXServiceExStructure))]
-        [System.Xml.Serialization.XmlElementAttribute("VALBEVEXServiceDataExEx", typeof(VALBEVEXServiceExStructure))]
+        [System.Xml.Serialization.XmlElementAttribute("VALBEVEXServiceDataExEx", typeof(VALBEVEXServiceExExStructure))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public VALBEVEXServiceStructure Item {
             get {
