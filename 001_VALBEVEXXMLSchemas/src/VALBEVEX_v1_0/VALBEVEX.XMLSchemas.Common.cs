@@ -86,7 +86,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
         }
 
         public static bool Equals(DateAvailableType a, DateAvailableType b) {
-            if (object.Equals(a, b)) {
+            if (object.ReferenceEquals(a, b)) {
                 return true;
             }
             if (object.Equals(a, null) || object.Equals(b, null)) {
