@@ -189,16 +189,16 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 
 		public override int GetHashCode() {
-			return _val.GetHashCode();
+			return _val == null ? 0 : _val.GetHashCode();
 		}
 
 		public override string ToString() {
-			return _val.ToString();
+			return _val ?? string.Empty;
 		}
 
 		public static bool Equals( SubjectDefaultType a, SubjectDefaultType b ) {
-			// If both are the same instance or equals
-			if ( object.Equals( a, b ) ) {
+			// If both are the same instance
+			if ( object.ReferenceEquals( a, b ) ) {
 				return true;
 			}
 			// One is null, other is not null
@@ -318,16 +318,16 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 
 		public override int GetHashCode() {
-			return _val.GetHashCode();
+			return _val == null ? 0 : _val.GetHashCode();
 		}
 
 		public override string ToString() {
-			return _val.ToString();
+			return _val ?? string.Empty;
 		}
 
 		public static bool Equals( SubjectPersonType a, SubjectPersonType b ) {
-			// If both are the same instance or equals
-			if ( object.Equals( a, b ) ) {
+			// If both are the same instance
+			if ( object.ReferenceEquals( a, b ) ) {
 				return true;
 			}
 			// One is null, other is not null
@@ -477,16 +477,16 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 
 		public override int GetHashCode() {
-			return _val.GetHashCode();
+			return _val == null ? 0 : _val.GetHashCode();
 		}
 
 		public override string ToString() {
-			return _val.ToString();
+			return _val ?? string.Empty;
 		}
 
 		public static bool Equals( StatusDefaultType a, StatusDefaultType b ) {
-			// If both are the same instance or equals
-			if ( object.Equals( a, b ) ) {
+			// If both are the same instance
+			if ( object.ReferenceEquals( a, b ) ) {
 				return true;
 			}
 			// One is null, other is not null
