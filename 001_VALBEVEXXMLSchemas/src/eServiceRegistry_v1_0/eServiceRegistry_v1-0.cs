@@ -627,21 +627,21 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0 {
         /// Serves as a hash function for a particular type.
         /// </summary>
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
         
         /// <summary>
         /// Returns a System.String that represents the current System.Object.
         /// </summary>
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
         
         /// <summary>
         /// Determines whether the specified System.Object instances are the same instance.
         /// </summary>
         public static bool Equals(SupportedIdentificationProviderShortNameType v1, SupportedIdentificationProviderShortNameType v2) {
-            if (object.Equals(v1,v2))
+            if (object.ReferenceEquals(v1,v2))
                 return true;
             if (object.Equals(v1,null) || object.Equals(v2,null))
                 return false;
