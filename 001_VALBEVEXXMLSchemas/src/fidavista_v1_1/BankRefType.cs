@@ -71,10 +71,16 @@ namespace VALBEVEX.XMLSchemas.fidavista_v1_1 {
         }
         
         public override int GetHashCode() {
+            if ((_val == null)) {
+                return 0;
+            }
             return _val.GetHashCode();
         }
         
         public override string ToString() {
+            if ((_val == null)) {
+                return System.String.Empty;
+            }
             return _val.ToString();
         }
         
