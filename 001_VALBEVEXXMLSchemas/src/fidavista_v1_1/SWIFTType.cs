@@ -153,12 +153,12 @@ namespace VALBEVEX.XMLSchemas.fidavista_v1_1
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val == null ? null : _val.ToString();
         }
 
         #endregion
