@@ -9,5 +9,17 @@ namespace Solmeren.WsTest.CertificatesData
     public class MyCertificatesList : BindingList<X509Certificate2>
     {
         protected override bool SupportsSearchingCore => true;
+
+        protected override int FindCore(PropertyDescriptor prop, object key)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(prop.GetValue(this[i]), key))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
     }
 }
