@@ -48,7 +48,10 @@ namespace Solmeren.WsTest.Docs
         {
             treeView.BeginUpdate();
             treeView.Nodes.Clear();
-            propertyGrid.SelectedObject = null;
+            if (propertyGrid != null)
+            {
+                propertyGrid.SelectedObject = null;
+            }
 
             if (o != null)
             {
