@@ -871,11 +871,24 @@ namespace Solmeren.WsTest
                             return null;
                         }
 
+                        Uri lvpUri;
+                        Uri idpRealmUri;
+                        if (!Uri.TryCreate(this.LvpProvider.Text, UriKind.Absolute, out lvpUri)
+                            || !Uri.TryCreate(this.idpRealmTxt.Text, UriKind.Absolute, out idpRealmUri))
+                        {
+                            MessageBox.Show(
+                                Res.PleaseEnterAValidValue, 
+                                Res.Information, 
+                                MessageBoxButtons.OK, 
+                                MessageBoxIcon.Exclamation);
+                            return null;
+                        }
+
                         envSecurity = new EnviromentSecurity(
-                            new Uri(this.LvpProvider.Text), 
+                            lvpUri, 
                             this.certSelExt, 
                             (SecurityToken)this.LvpToken.Tag, 
-                            new Uri(this.idpRealmTxt.Text));
+                            idpRealmUri);
                     }
 
                     if (this.LoginTabs.SelectedTabPage == this.AnonymousPage)
@@ -983,12 +996,25 @@ namespace Solmeren.WsTest
                             return null;
                         }
 
+                        Uri lvpUri;
+                        Uri idpRealmUri;
+                        if (!Uri.TryCreate(this.LvpProvider.Text, UriKind.Absolute, out lvpUri)
+                            || !Uri.TryCreate(this.idpRealmTxt.Text, UriKind.Absolute, out idpRealmUri))
+                        {
+                            MessageBox.Show(
+                                Res.PleaseEnterAValidValue,
+                                Res.Information,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Exclamation);
+                            return null;
+                        }
+
                         Form1.EnviromentsList.EnviromentsListData.FirstOrDefault(x => x.Id == this.env.Id)
                             .EnviromentConfigurationData.Security = new EnviromentSecurity(
-                                new Uri(this.LvpProvider.Text), 
+                                lvpUri, 
                                 this.certSelExt, 
                                 (SecurityToken)this.LvpToken.Tag, 
-                                new Uri(this.idpRealmTxt.Text));
+                                idpRealmUri);
                     }
 
                     if (this.LoginTabs.SelectedTabPage == this.AnonymousPage)
@@ -1040,8 +1066,8 @@ namespace Solmeren.WsTest
         private void NextBtn_Click(object sender, EventArgs e)
         {
             this.SetValidationRulesForBaseFields();
-            // Here the message does not stop the flow. Validate and Map(true) in
-            // AddEnviroment_Click still decide whether anything is saved.
+            // Here the message does not stop the flow. Validate and Map(true) below still
+            // decide whether anything is saved.
             if (this.LoginTabs.SelectedTabPage == this.ExternalProviderPage && this.LvpToken.Tag == null)
             {
                MessageBox.Show(
@@ -1055,7 +1081,11 @@ namespace Solmeren.WsTest
 
             if (this.dxValidationProvider1.Validate())
             {
-                this.AddEnviroment_Click(sender, e);
+                if (this.Map(true) == null)
+                {
+                    return;
+                }
+
                 // The test form is opened for the first environment in the shared list. That is
                 // not necessarily the one just added when the list already had entries.
                 if (Form1.EnviromentsList?.EnviromentsListData?.Count > 0)
@@ -1171,7 +1201,7 @@ namespace Solmeren.WsTest
                     data.ConfigurationData.Where(
                         config1 =>
                         !string.IsNullOrEmpty(config1.Url) && config1.Field == fieldType
-                        && config1.Enviroment == this.EnviromentPreloadCmb.SelectedText).GroupBy(
+                        && config1.Enviroment == (this.EnviromentPreloadCmb.SelectedItem as string)).GroupBy(
                             config1 => config1.Url).Select(g => HttpUtility.UrlDecode(g.Key));
 
                 if (this.FillFieldsChb.Checked)
