@@ -57,7 +57,7 @@ namespace Solmeren.WsTest
 
         private void CutTestMethod(Record data, SelectedData selected, bool moving, MovingType.CopyinStyle movingType)
         {
-            using (var drawFont = new Font(treeView1.Font, FontStyle.Italic))
+            var drawFont = new Font(treeView1.Font, FontStyle.Italic);
             {
                 switch (selected)
                 {
@@ -156,7 +156,7 @@ namespace Solmeren.WsTest
                                     }
                             }
 
-                            if (dockManager1.ActivePanel != null && (Guid)dockManager1.ActivePanel.Tag == evnTestData.TestData.Id.UUID)
+                            if (dockManager1.ActivePanel != null && dockManager1.ActivePanel.Tag is Guid && (Guid)dockManager1.ActivePanel.Tag == evnTestData.TestData.Id.UUID)
                                 dockManager1.ActivePanel.Close();
                             if (TestId?.TestId != null && TestId.TestId.HasValue)
                                 if (TestId.TestId.Value == evnTestData.TestData.Id.UUID)
