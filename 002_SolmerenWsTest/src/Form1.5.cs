@@ -210,7 +210,7 @@ namespace Solmeren.WsTest
                         Record sourceTag = (Record)nodeSource.Tag;
                         Record targetTag = (Record)nodeTarget.Tag;
                         if (nodeTarget != null && sourceTag != null)
-                            if ((sourceTag.EnvIdCol != null && targetTag != null) && (sourceTag != null && (sourceTag.TestIdCol != null && (sourceTag?.TestIdCol != null && sourceTag.TestIdCol != Guid.Empty))))
+                            if ((sourceTag.EnvIdCol != null && targetTag != null && targetTag.EnvIdCol != null) && (sourceTag != null && (sourceTag.TestIdCol != null && (sourceTag?.TestIdCol != null && sourceTag.TestIdCol != Guid.Empty))))
                             {
 
                                 if (!Copy)
