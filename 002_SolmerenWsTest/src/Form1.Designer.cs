@@ -153,6 +153,10 @@ namespace Solmeren.WsTest
             var data = (Record)treeView1.SelectedNode.Tag;
             _ = GetSelectedTreeNode;
             var targetEvn = EnviromentsList.EnviromentsListData.Where(x => x.Id == data.EnvIdCol);
+            if (string.IsNullOrEmpty(targetEvn.FirstOrDefault()?.EnviromentConfigurationData?.IsServiceCatalog))
+            {
+                return;
+            }
 
             var eserviceId = dockManager1.ActivePanel.Controls.Find("EServiceLbl", true);
             string eservice = string.Empty;
@@ -320,7 +324,7 @@ namespace Solmeren.WsTest
 
             var targetEvn = EnviromentsList.EnviromentsListData.Where(x => x.Id == data.EnvIdCol);
 
-            if (targetEvn != null)
+            if (targetEvn.FirstOrDefault()?.EnviromentConfigurationData != null)
             {
                 if (sender.GetType() == typeof(DevExpress.XtraEditors.ButtonEdit))
                 {
