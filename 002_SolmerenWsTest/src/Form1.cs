@@ -82,6 +82,16 @@ namespace Solmeren.WsTest
                                 check = false;
 
                                 EnviromentsList = Helper.ReadFromBinaryFile<EnviromentsList>(arg);
+                                if (EnviromentsList == null)
+                                {
+                                    _ = MessageBox.Show(
+                                        string.Format(CultureInfo.InvariantCulture, Res.CanNotOpenThisFile0, arg),
+                                        Res.CanNotOpenFile,
+                                        MessageBoxButtons.OK);
+                                    check = true;
+                                    break;
+                                }
+
                                 EnviromentsList.FilePath = new FileNameType(arg);
                                 EnviromentsList.SetSaved();
 
@@ -395,18 +405,28 @@ namespace Solmeren.WsTest
 
         public void EServiceButtonPressed(object sender, ButtonPressedEventArgs e)
         {
-            var data = (Record)treeView1.SelectedNode.Tag;
-            var environments = EnviromentsList.EnviromentsListData.Where(x =>
-                x.Id == (data.EnvIdCol.HasValue ? (UUIDType)data.EnvIdCol.Value : null));
-
             if (sender?.GetType() != typeof(ButtonEdit))
             {
                 return;
             }
 
             var buttonEdit = (ButtonEdit)sender;
+            Control parent = buttonEdit.Parent;
+            while (parent != null && !(parent is DockPanel))
+            {
+                parent = parent.Parent;
+            }
+
+            var panelId = (parent as DockPanel)?.Tag as Guid?;
+            var environment = EnviromentsList?.EnviromentsListData?.FirstOrDefault(x =>
+                x.TestList?.Any(t => t.TestData?.Id?.UUID == panelId) == true);
+            if (panelId == null || environment?.EnviromentConfigurationData == null)
+            {
+                return;
+            }
+
             using (var eServiceForm = new GetEService(
-                new Uri(environments.FirstOrDefault().EnviromentConfigurationData.EserviceCatalog),
+                new Uri(environment.EnviromentConfigurationData.EserviceCatalog),
                 buttonEdit.Text, cacheManager, messageBox, logger, configurationHelper, updateEService))
             {
                 eServiceForm.ShowDialog();
