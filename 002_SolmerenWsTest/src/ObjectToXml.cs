@@ -81,6 +81,10 @@ namespace Solmeren.WsTest
 				wsTest.Request.SetBody(wsTest.RequestBodyObject);
 				Output = wsTest.Request.GetBody();
 			}
+			else
+			{
+				Output = inputData;
+			}
 
 			// Hide does not raise FormClosing, so the Output set above is kept.
 			this.Hide();
