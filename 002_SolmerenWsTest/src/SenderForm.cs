@@ -593,7 +593,7 @@ namespace Solmeren.WsTest
                     {
                         // Uses the Eservice property and transactionId, which the constructor must
                         // set before calling Fill.
-                        EServiceTxt.Text = Eservice.EServiceId;
+                        EServiceTxt.Text = Eservice?.EServiceId;
                         spinTransaction.Text = transactionId.ToString();
                     }
                 }
