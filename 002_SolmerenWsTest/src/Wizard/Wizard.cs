@@ -280,14 +280,11 @@ namespace Solmeren.WsTest.Wizard
                     e.Menu.Items.Remove(cItem);
             }
 
-            using (var c1m = new DXMenuItem(Configuration.Resources.PrettyPrint,
+            var c1m = new DXMenuItem(Configuration.Resources.PrettyPrint,
                               new EventHandler(PrettyPrint_ItemClick),
-                              ((Image)(res.GetObject("PrettyPrint.Glyph")))))
-                {
-                    c1m.BeginGroup = true;
-                    e.Menu.Items.Add(c1m);
-                }
-
+                              ((Image)(res.GetObject("PrettyPrint.Glyph"))));
+            c1m.BeginGroup = true;
+            e.Menu.Items.Add(c1m);
         }
 
         /// <summary>
@@ -501,9 +498,10 @@ namespace Solmeren.WsTest.Wizard
             }
             else
             {
-                // Any other Back move disposes the validation provider, so no validation rule is
-                // enforced after that point.
-                this.dxValidationProvider1.Dispose();
+                // Any other Back move lifts the name and preset requirements, which the welcome
+                // page cannot meet; entering the configuring page sets them again.
+                this.dxValidationProvider1.SetValidationRule(this.EnviromentName, new ConditionValidationRule());
+                this.dxValidationProvider1.SetValidationRule(this.EnviromentPreloadCmb, new ConditionValidationRule());
             }
         }
 
@@ -673,11 +671,21 @@ namespace Solmeren.WsTest.Wizard
                                 externalServiceUri = Setvalues(config, FiledsType.lvpSts);
 
                                 // The sign-in form is opened only when the preset has a gateway
-                                // URL and no token has been stored yet. lvpStsRealm is passed to new
-                                // Uri unchecked, so a preset without it throws here.
+                                // URL and no token has been stored yet. A provider or realm that is
+                                // no address is reported and the move is cancelled.
                                 if (!string.IsNullOrEmpty(externalServiceUri) && this.LvpToken.Tag == null)
                                 {
-                                    var enviromentSecurity = new EnviromentSecurity(new Uri(Setvalues(config, FiledsType.lvpSts)), this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, new Uri(Setvalues(config, FiledsType.lvpStsRealm)));
+                                    Uri lvpUri;
+                                    Uri idpRealmUri;
+                                    if (!Uri.TryCreate(externalServiceUri, UriKind.Absolute, out lvpUri)
+                                        || !Uri.TryCreate(Setvalues(config, FiledsType.lvpStsRealm), UriKind.Absolute, out idpRealmUri))
+                                    {
+                                        MessageBox.Show(Res.PleaseEnterAValidValue, Res.Information, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                        e.Cancel = true;
+                                        return;
+                                    }
+
+                                    var enviromentSecurity = new EnviromentSecurity(lvpUri, this.certSel, (System.IdentityModel.Tokens.SecurityToken)this.LvpToken.Tag, idpRealmUri);
 
                                     using (var logOnForm = new LogOnForm(new EnvironmentData(this.EnviromentName.Text,
                                         Setvalues(config, FiledsType.request),
