@@ -65,7 +65,7 @@ namespace Melbetix.Request.WsTest.BL.Configuration
 
         /// <summary>
         /// Parameterless constructor for XmlSerializer; a list loaded this way has null messageBox,
-        /// logger and resource, so Validate would throw in its catch block.
+        /// logger and resource, so Validate returns false on failure without a dialog or log entry.
         /// </summary>
         private EnviromentsList()
         {
@@ -104,7 +104,8 @@ namespace Melbetix.Request.WsTest.BL.Configuration
         public bool Validate()
         {
             // Validation here means test serialization: any exception from Helper.ValidateObject,
-            // including ArgumentNullException, becomes false plus a dialog and a log entry.
+            // including ArgumentNullException, becomes false, plus a dialog and a log entry when
+            // the list has its services (a list read from a file has none).
             try
             {
                 Helper.ValidateObject(this);
@@ -112,6 +113,10 @@ namespace Melbetix.Request.WsTest.BL.Configuration
             }
             catch (Exception exception)
             {
+                if (this.messageBox == null || this.logger == null || this.resource == null)
+                {
+                    return false;
+                }
                 // The dialog offers OK and Cancel, but the result is ignored; either choice
                 // returns false.
                 this.messageBox.Show(
