@@ -100,7 +100,7 @@ namespace Melbetix.Request.WsTest.BL.Configuration
                         if (node != null)
                         {
                             // The attribute is added empty; the type test below writes the sample
-                            // value into the element text, not into the attribute.
+                            // value into the attribute.
                             if (node.Attributes?[@"name"]?.Value != null && element != null)
                             {
                                 element.SetAttribute(node.Attributes[@"name"].Value, string.Empty);
@@ -113,33 +113,33 @@ namespace Melbetix.Request.WsTest.BL.Configuration
                             {
                                 if (node.Attributes[@"type"].Value == @"xs:string")
                                 {
-                                    element.InnerText = @"string";
+                                    element.SetAttribute(node.Attributes[@"name"].Value, @"string");
                                 }
 
                                 if (node.Attributes[@"type"].Value == @"xs:int" || node.Attributes[@"type"].Value == @"xs:integer"
                                     || node.Attributes[@"type"].Value == @"xs:byte")
                                 {
-                                    element.InnerText = @"1";
+                                    element.SetAttribute(node.Attributes[@"name"].Value, @"1");
                                 }
 
                                 if (node.Attributes[@"type"].Value == @"xs:boolean")
                                 {
-                                    element.InnerText = @"true";
+                                    element.SetAttribute(node.Attributes[@"name"].Value, @"true");
                                 }
 
                                 if (node.Attributes[@"type"].Value == @"valbevex:UUIDType")
                                 {
-                                    element.InnerText = Guid.NewGuid().ToString();
+                                    element.SetAttribute(node.Attributes[@"name"].Value, Guid.NewGuid().ToString());
                                 }
 
                                 if (node.Attributes[@"type"].Value == @"xs:dateTime")
                                 {
-                                    element.InnerText = XmlConvert.ToString(DateTime.Now, XmlDateTimeSerializationMode.Local);
+                                    element.SetAttribute(node.Attributes[@"name"].Value, XmlConvert.ToString(DateTime.Now, XmlDateTimeSerializationMode.Local));
                                 }
 
                                 if (node.Attributes[@"type"].Value == @"valbevex:URNType")
                                 {
-                                    element.InnerText = @"urn:valbevex:100001:name.id-melbetix";
+                                    element.SetAttribute(node.Attributes[@"name"].Value, @"urn:valbevex:100001:name.id-melbetix");
                                 }
                             }
                         }
@@ -241,15 +241,8 @@ namespace Melbetix.Request.WsTest.BL.Configuration
 
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                try
-                {
-                    // Serializing into memory only; an InvalidOperationException is swallowed, so
-                    // this throws only for a null argument or other exception types.
-                    mySerializer.Serialize(memoryStream, objectToSerialize, sn);
-                }
-                catch (InvalidOperationException)
-                {
-                }
+                // Serializing into memory only; an InvalidOperationException reaches the caller.
+                mySerializer.Serialize(memoryStream, objectToSerialize, sn);
             }
         }
 
@@ -283,6 +276,10 @@ namespace Melbetix.Request.WsTest.BL.Configuration
             sn.Add("valbevex", "http://valbevex.eps.gov.lv/XMLSchemas/100001/VALBEVEX/v1-0");
             sn.Add("pers", "http://valbevex.eps.gov.lv/XMLSchemas/100001/Person/v1-0");
 
+            // The object is checked before the file is emptied, so one that cannot be serialized
+            // leaves the old file as it was; an error reaches the caller.
+            ValidateObject(objectToSerialize);
+
             // Truncate file if it is present.
             if (File.Exists(filename))
             {
@@ -293,17 +290,9 @@ namespace Melbetix.Request.WsTest.BL.Configuration
                 }
             }
 
-            // The file is already empty when the write starts, so an error during Serialize, which
-            // is swallowed, leaves it empty or partly written.
             using (FileStream fileStream = new FileStream(filename, FileMode.OpenOrCreate))
             {
-                try
-                {
-                    mySerializer.Serialize(fileStream, objectToSerialize, sn);
-                }
-                catch (InvalidOperationException)
-                {
-                }
+                mySerializer.Serialize(fileStream, objectToSerialize, sn);
             }
         }
     }
