@@ -44,11 +44,11 @@ namespace Melbetix.Request.WsTest.BL.RestAuthority
             if (useCaching)
             {
                 var uri = new Uri(adress);
-                var data = this.cacheManager.GetCacheData<List<ExternalAuthority>>(uri.Host.Replace(".", string.Empty) + "authority");
+                var data = this.cacheManager.GetCacheData<List<ExternalAuthority>>(uri.Host.Replace(".", string.Empty) + "authority" + authorityId);
                 if (data != null)
                 {
-                    // The cache is filtered by AuthorityIdent; with a null authorityId only
-                    // entries whose ident is also null match, and the result is never null.
+                    // Only filtered requests are cached, one entry per identifier; the entry is
+                    // filtered again by AuthorityIdent, and the result is never null.
                     var data2 = data.Where(x => string.Compare(x.AuthorityIdent, authorityId, StringComparison.CurrentCultureIgnoreCase) == 0);
                     if (data2 != null)
                     {
@@ -68,7 +68,7 @@ namespace Melbetix.Request.WsTest.BL.RestAuthority
             {
                 // The address becomes a format string whose {0} receives the identifier, with
                 // single quotes doubled to escape them in the filter literal.
-                adress = adress + "?$filter=ConceptTextID eq '{0}' &amp; (NamespaceID=13 or NamespaceID=14)";
+                adress = adress + "?$filter=ConceptTextID eq '{0}' and (NamespaceID eq 13 or NamespaceID eq 14)";
             }
             // With no authorityId, any brace in the address would make string.Format throw.
             client.EndPoint = string.Format(adress, authorityId?.Replace("'", "''"));
@@ -98,11 +98,11 @@ namespace Melbetix.Request.WsTest.BL.RestAuthority
             }
            
             // The list is cached only for filtered requests, and the key is taken from the host of
-            // the address with the filter appended.
+            // the address with the authority identifier appended.
             if (!string.IsNullOrEmpty(authorityId) & useCaching)
             {
                 var uri = new Uri(adress);
-                this.cacheManager.AddCacheData<List<ExternalAuthority>>(uri.Host.Replace(".", string.Empty) + "authority", list);
+                this.cacheManager.AddCacheData<List<ExternalAuthority>>(uri.Host.Replace(".", string.Empty) + "authority" + authorityId, list);
             }
             // An empty result is returned as null rather than an empty list.
             if (list.Count > 0)
