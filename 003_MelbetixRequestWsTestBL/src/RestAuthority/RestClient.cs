@@ -16,6 +16,18 @@ namespace Melbetix.Request.WsTest.BL.RestAuthority
             get { return true; }
         }
 
+        protected override int FindCore(System.ComponentModel.PropertyDescriptor prop, object key)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(prop.GetValue(this[i]), key))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
     }
 
     /// <summary>
