@@ -50,11 +50,10 @@ namespace Melbetix.Request.WsTest.BL.RestGetEService
                 var data = this.cacheManager.GetCacheData<List<Eservice>>(uri.Host.Replace(".", string.Empty) + "eservices");
                   if (data != null) {
                       if (!string.IsNullOrEmpty(urn)) {
-                          // Where never returns null, so an unmatched URN returns an empty list
-                          // from the cache and does not fall through to the network call.
-                          var data2 = data.Where(x => string.Compare(x.Urn, urn, StringComparison.CurrentCultureIgnoreCase) == 0);
-                          if (data2 != null) {
-                              return data2.ToList();
+                          // An unmatched URN falls through to the network call.
+                          var data2 = data.Where(x => string.Compare(x.Urn, urn, StringComparison.CurrentCultureIgnoreCase) == 0).ToList();
+                          if (data2.Count > 0) {
+                              return data2;
                           }
                           return this.GetWebServiceResult(useCaching, cacheTime, eserviceUrl, eserviceCachingFile, urn);
                       }
