@@ -179,13 +179,14 @@ namespace Melbetix.Request.WsTest.BL
             if (nodeType == XmlNodeType.Element &&
                 reader.LocalName == this.resource.GetResource(ResourceType.Resource, "Schemas"))
             {
+                bool isEmpty = reader.IsEmptyElement;
                 reader.ReadStartElement();
                 nodeType = reader.MoveToContent();
 
-                while (nodeType == XmlNodeType.Element
-                    && reader.LocalName == this.resource.GetResource(ResourceType.Resource, "Schemas"))
+                while (!isEmpty && nodeType == XmlNodeType.Element
+                    && reader.LocalName == this.resource.GetResource(ResourceType.Resource, "Schema"))
                 {
-                    reader.ReadStartElement(this.resource.GetResource(ResourceType.Resource, "Schemas"));
+                    reader.ReadStartElement(this.resource.GetResource(ResourceType.Resource, "Schema"));
 
                     Uri value = new Uri(
                         reader.ReadElementString(this.resource.GetResource(ResourceType.Resource, "Location")));
@@ -203,7 +204,10 @@ namespace Melbetix.Request.WsTest.BL
                     nodeType = reader.MoveToContent();                
                 }
 
-                reader.ReadEndElement();
+                if (!isEmpty)
+                {
+                    reader.ReadEndElement();
+                }
             }
             
             this.BuildAssemblyFromXsd();
