@@ -84,11 +84,11 @@ namespace VALBEVEX.XMLSchemas.Address_v1_0 {
         }
         
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         public override string ToString() {
-            return this._val.ToString();
+            return this._val ?? string.Empty;
         }
         
         public static bool Equals(ARCodeType v1, ARCodeType v2) {

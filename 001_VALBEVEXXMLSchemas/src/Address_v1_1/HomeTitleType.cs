@@ -102,17 +102,17 @@ namespace VALBEVEX.XMLSchemas.Address_v1_1 {
         
         /// <remarks/>
         public override int GetHashCode() {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
         
         /// <remarks/>
         public override string ToString() {
-            return this._val.ToString();
+            return this._val ?? string.Empty;
         }
         
         /// <remarks/>
         public static bool Equals(HomeTitleType v1, HomeTitleType v2) {
-            if (object.Equals(v1, v2)) {
+            if (object.ReferenceEquals(v1, v2)) {
                 return true;
             }
             if ((object.Equals(v1, null) 

@@ -112,12 +112,12 @@ namespace VALBEVEX.XMLSchemas.CadastreRegistry_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(GroundNrType v1, GroundNrType v2)
@@ -437,12 +437,12 @@ namespace VALBEVEX.XMLSchemas.CadastreRegistry_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(FlatNrType v1, FlatNrType v2)
@@ -598,12 +598,12 @@ namespace VALBEVEX.XMLSchemas.CadastreRegistry_v1_0
 
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(BuildingNrType v1, BuildingNrType v2)

@@ -94,7 +94,7 @@ namespace VALBEVEX.XMLSchemas.DAIRM_v1_0 {
         }
 
         public static bool Equals(ActionCodeType a, ActionCodeType b) {
-            if (object.Equals((object)a, (object)b)) {
+            if (object.ReferenceEquals((object)a, (object)b)) {
                 return true;
             }
             else if ((object.Equals((object)a, (object)null) 

@@ -83,8 +83,8 @@ namespace VALBEVEX.XMLSchemas.LLGPM_v1_0 {
 
             return false;
         }
-        public override int GetHashCode() => _val.GetHashCode();
-        public override string ToString() => _val.ToString();
+        public override int GetHashCode() => _val?.GetHashCode() ?? 0;
+        public override string ToString() => _val ?? string.Empty;
         public static bool Equals(UsernameType v1, UsernameType v2)
         {
             if (ReferenceEquals(v1, v2)) {

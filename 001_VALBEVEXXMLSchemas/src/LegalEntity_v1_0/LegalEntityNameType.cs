@@ -74,8 +74,8 @@ namespace VALBEVEX.XMLSchemas.LegalEntity_v1_0 {
 
             return false;
         }
-        public override int GetHashCode() => _val.GetHashCode();
-        public override string ToString() => _val.ToString();
+        public override int GetHashCode() => _val?.GetHashCode() ?? 0;
+        public override string ToString() => _val ?? string.Empty;
         public static bool Equals(LegalEntityNameType v1, LegalEntityNameType v2)
         {
             if (ReferenceEquals(v1, v2)) {

@@ -381,11 +381,11 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(OtherNamesType v1, OtherNamesType v2) {
@@ -532,11 +532,11 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(LastNameType v1, LastNameType v2) {
@@ -683,11 +683,11 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(FirstNameType v1, FirstNameType v2) {

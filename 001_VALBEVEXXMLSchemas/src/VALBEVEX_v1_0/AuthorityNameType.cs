@@ -68,11 +68,11 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 		
 		public override int GetHashCode() {
-			return this._val.GetHashCode();
+			return this._val == null ? 0 : this._val.GetHashCode();
 		}
 		
 		public override string ToString() {
-			return this._val.ToString();
+			return this._val ?? string.Empty;
 		}
 		
 		public static bool Equals(AuthorityNameType v1, AuthorityNameType v2) {

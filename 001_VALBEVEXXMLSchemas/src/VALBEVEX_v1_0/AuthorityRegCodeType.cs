@@ -66,11 +66,11 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 		
 		public override int GetHashCode() {
-			return this._val.GetHashCode();
+			return this._val == null ? 0 : this._val.GetHashCode();
 		}
 		
 		public override string ToString() {
-			return this._val.ToString();
+			return this._val ?? string.Empty;
 		}
 		
 		public static bool Equals(AuthorityRegCodeType v1, AuthorityRegCodeType v2) {

@@ -91,7 +91,7 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
 		}
 		
 		public override int GetHashCode() {
-			return this._val.GetHashCode();
+			return this._val == null ? 0 : this._val.GetHashCode();
 		}
 		
 		public override string ToString() {

@@ -105,12 +105,12 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0
         
         public override int GetHashCode()
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
         
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
         
         public static bool Equals(DateValidType a, DateValidType b)

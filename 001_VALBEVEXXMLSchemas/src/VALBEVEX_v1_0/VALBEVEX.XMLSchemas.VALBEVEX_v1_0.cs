@@ -906,9 +906,9 @@ namespace VALBEVEX.XMLSchemas.VALBEVEX_v1_0 {
             return false;
         }
 
-        public override int GetHashCode() { return _val.GetHashCode(); }
+        public override int GetHashCode() { return _val == null ? 0 : _val.GetHashCode(); }
 
-        public override string ToString() { return _val.ToString(); }
+        public override string ToString() { return _val ?? string.Empty; }
 
         public static bool Equals(CodeBasicType v1, CodeBasicType v2) {
             if( Object.ReferenceEquals(v1, v2) ) { return true; }

@@ -324,13 +324,13 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0
         /// <remarks/>
         public override int GetHashCode()
         {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
 
         /// <remarks/>
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         /// <remarks/>
@@ -794,13 +794,13 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0
         /// <remarks/>
         public override int GetHashCode()
         {
-            return this._val.GetHashCode();
+            return this._val == null ? 0 : this._val.GetHashCode();
         }
 
         /// <remarks/>
         public override string ToString()
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         /// <remarks/>

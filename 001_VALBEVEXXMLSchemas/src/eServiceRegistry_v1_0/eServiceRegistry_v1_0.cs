@@ -698,12 +698,12 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0 {
 
         public override int GetHashCode() 
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() 
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(XMLSchemaNamespaceIDType a, XMLSchemaNamespaceIDType b)
@@ -833,12 +833,12 @@ namespace VALBEVEX.XMLSchemas.eServiceRegistry_v1_0 {
 
         public override int GetHashCode() 
         {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() 
         {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(PrefixType a, PrefixType b)

@@ -97,15 +97,15 @@ namespace VALBEVEX.XMLSchemas.fidavista_v1_1 {
         }
 
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
 
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
 
         public static bool Equals(DocNoType v1, DocNoType v2) {
-            if (object.Equals((object)(v1), (object)(v2))) return true;
+            if (object.ReferenceEquals((object)(v1), (object)(v2))) return true;
             if ((object.Equals((object)(v1), (object)(null)) 
                         || object.Equals((object)(v2), (object)(null)))) return false;
             return (v1.DocNo == v2.DocNo);

@@ -71,11 +71,11 @@ namespace VALBEVEX.XMLSchemas.fidavista_v1_1 {
         }
         
         public override int GetHashCode() {
-            return _val.GetHashCode();
+            return _val == null ? 0 : _val.GetHashCode();
         }
         
         public override string ToString() {
-            return _val.ToString();
+            return _val ?? string.Empty;
         }
         
         public static bool operator ==(SwiftStringType v1, SwiftStringType v2) {
