@@ -314,12 +314,9 @@ namespace Solmeren.WsTest
                 }
             }
 
-            // The item is disposed when this block ends, right after it is added to the menu.
-            using (DXMenuItem PrettyPrint = new DXMenuItem(Res.PrettyPrint, new EventHandler(this.PrettyPrint_ItemClick), ((System.Drawing.Image)(resources.GetObject("PrettyPrint.Glyph")))))
-            {
-                PrettyPrint.BeginGroup = true;
-                e.Menu.Items.Add(PrettyPrint);
-            }
+            DXMenuItem PrettyPrint = new DXMenuItem(Res.PrettyPrint, new EventHandler(this.PrettyPrint_ItemClick), ((System.Drawing.Image)(resources.GetObject("PrettyPrint.Glyph"))));
+            PrettyPrint.BeginGroup = true;
+            e.Menu.Items.Add(PrettyPrint);
         }
 
         private void SimpleButton1_Click(object sender, EventArgs e)

@@ -1212,11 +1212,9 @@ namespace Solmeren.WsTest.My
                 }
             }
 
-            using (DXMenuItem defaultPrice = new DXMenuItem(Solmeren.WsTest.Configuration.Resources.PrettyPrint, new EventHandler(this.PrettyPrint_ItemClick), ((System.Drawing.Image)(resources.GetObject("PrettyPrint.Glyph")))))
-            {
-                defaultPrice.BeginGroup = true;
-                e.Menu.Items.Add(defaultPrice);
-            }
+            DXMenuItem defaultPrice = new DXMenuItem(Solmeren.WsTest.Configuration.Resources.PrettyPrint, new EventHandler(this.PrettyPrint_ItemClick), ((System.Drawing.Image)(resources.GetObject("PrettyPrint.Glyph"))));
+            defaultPrice.BeginGroup = true;
+            e.Menu.Items.Add(defaultPrice);
 
             e.Menu.Items.Add(new DXMenuItem(Res.Validate, new EventHandler(this.Validate_ItemClick), ((System.Drawing.Image)(resources.GetObject("barButtonItem2.LargeGlyph")))));
             e.Menu.Items.Add(new DXMenuItem(Res.GenerateSampleXMLBeta, new EventHandler(this.GenerateXml_ItemClick), ((System.Drawing.Image)(resources.GetObject("barButtonItem3.LargeGlyph")))));
