@@ -10,5 +10,17 @@ namespace Solmeren.WsTest.Rest
     public class MyErrorsList : BindingList<ErrorStructure>
     {
         protected override bool SupportsSearchingCore => true;
+
+        protected override int FindCore(PropertyDescriptor prop, object key)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(prop.GetValue(this[i]), key))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
     }
 }

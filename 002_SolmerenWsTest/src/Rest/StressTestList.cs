@@ -163,6 +163,18 @@ namespace Solmeren.WsTest.Rest
             }
         }
 
+        protected override int FindCore(PropertyDescriptor prop, object key)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(prop.GetValue(this[i]), key))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
         /// <summary>
         /// сообщает об изменениий
         /// </summary>
