@@ -72,6 +72,10 @@ namespace Melbetix.Request.WsTest.BL.Tests
             var one = Assert.Single(client.GetAuthorityData(this.b + "AuthorityCatalogue/Authorities", null, "90000000002"));
             Assert.Equal(new[] { "Stand-in Echo Agency", "SEA", "90000000002", "SEA01", "sea@example.invalid" }, new[] { one.Name, one.ShortName, one.AuthorityIdent, one.Code, one.ContactInfo });
             Assert.Null(client.GetAuthorityData(this.b + "AuthorityCatalogue/Authorities", null, "O'Nobody"));
+            // Cached lookups: one identifier's entry doesn't answer for another.
+            var caching = Tuple.Create(true, TimeSpan.FromHours(1));
+            Assert.Equal("90000000002", Assert.Single(client.GetAuthorityData(this.b + "AuthorityCatalogue/Authorities", caching, "90000000002")).AuthorityIdent);
+            Assert.Equal("90000000001", Assert.Single(client.GetAuthorityData(this.b + "AuthorityCatalogue/Authorities", caching, "90000000001")).AuthorityIdent);
         }
 
         [Fact]
@@ -94,6 +98,11 @@ namespace Melbetix.Request.WsTest.BL.Tests
             Assert.Equal("Stand-in Registry Office", one.AuthorityName);
             Assert.Equal(2, one.Milestones.Length);
             File.Delete(file);
+            // A list cached before the e-service was added: the e-service is fetched by its URN.
+            ((ICacheManager1)this).AddCacheData(new Uri(this.b).Host.Replace(".", string.Empty) + "eservices",
+                new List<Solmeren.WsTest.EServiceRef.Eservice> { new Solmeren.WsTest.EServiceRef.Eservice { Urn = "URN:VALBEVEX:100001:EP-OTHER-v1-0" } });
+            one = Assert.Single(client.GetWebServiceResult(this.b + "EServiceCatalogue/Thin", Tuple.Create(true, TimeSpan.FromHours(1)), null, PersonEService));
+            Assert.Equal("Stand-in Registry Office", one.AuthorityName);
         }
 
         [Fact]

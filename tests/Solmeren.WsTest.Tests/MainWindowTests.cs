@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Solmeren.Diagnostics.DiagnosticTools;
 using System.Windows.Forms;
@@ -223,10 +224,21 @@ namespace Solmeren.WsTest.Tests
                 Call(add, "AddEnviroment_Click", add, EventArgs.Empty);
             }
 
+            void LogInWithAProviderThatIsNoAddress(EnviromentForm form)
+            {
+                Field<XtraTabControl>(form, "LoginTabs").SelectedTabPage = Field<XtraTabPage>(form, "ExternalProviderPage");
+                Set<TextEdit>(form, "LvpProvider", "sts.example");
+                Set<TextEdit>(form, "idpRealmTxt", "urn:realm");
+                form.GetType().GetField("certSelExt", Any).SetValue(form, new X509Certificate2());
+                Call(form, "GetAuthBtn_Click", form, EventArgs.Empty);
+                Field<XtraTabControl>(form, "LoginTabs").SelectedTabPage = Field<XtraTabPage>(form, "AnonymousPage");
+            }
+
             Config.DefaultDirecory = this.dir;
             EnviromentForm first = null;
             Answer(DialogResult.OK, () => first = new EnviromentForm(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml()));
             this.forms.Add(first);
+            Assert.Equal(new[] { Res.Information }, Answer(DialogResult.OK, () => LogInWithAProviderThatIsNoAddress(first)));
             Add(first, "Env B");
 
             Assert.StartsWith(Path.Combine(this.dir, "New_WsTest_"), ((string)Form1.EnviromentsList.FilePath).Replace('\\', Path.DirectorySeparatorChar));
@@ -239,11 +251,12 @@ namespace Solmeren.WsTest.Tests
             form.UpdateTreeView();
             Form1.EnviromentsList.SetSaved();
             Select(form, "Env B");
-            Drive<EnviromentForm>(() => Click(form, "EditAllBtn_ItemClick"), edit =>
+            Assert.Equal(new[] { Res.Information }, Drive<EnviromentForm>(() => Click(form, "EditAllBtn_ItemClick"), edit =>
             {
+                LogInWithAProviderThatIsNoAddress(edit);
                 Set<TextEdit>(edit, "NameTextEdit", "Env B2");
                 Call(edit, "AddEnviroment_Click", edit, EventArgs.Empty);
-            });
+            }));
 
             Assert.Same(env, Env(0));
             Assert.Equal("Env B2", env.Name);
@@ -338,6 +351,11 @@ namespace Solmeren.WsTest.Tests
             Assert.Equal(moved.Id.UUID, tab.Tag);
             Assert.False(Form1.EnviromentsList.IsSaved);
 
+            // The ribbon's Cut greys the node in an italic font that it can still draw.
+            Select(form, "Echo straight to the IS service");
+            Click(form, "CutTest_ItemClick");
+            Assert.True(Field<TreeView>(form, "treeView1").SelectedNode.NodeFont.GetHeight() > 0);
+
             Select(form, "Echo straight to the IS service");
             Click(form, "CopyAllBtn_ItemClick");
             Select(form, Env(0).Name);
@@ -359,8 +377,16 @@ namespace Solmeren.WsTest.Tests
             var wizard = new Wizard.Wizard(new MessageBoxHelper(), new Logger(), new ResourceGet(), Xml());
             this.forms.Add(wizard);
             var pages = Field<WizardControl>(wizard, "wizardControl1");
-            pages.SelectedPage = Field<BaseWizardPage>(wizard, "ConfiguringPage");
+            var configuring = Field<BaseWizardPage>(wizard, "ConfiguringPage");
+            pages.SelectedPage = configuring;
             Assert.Equal(new object[] { "Local" }, Field<ComboBoxEdit>(wizard, "EnviromentPreloadCmb").Properties.Items.Cast<object>());
+            // Back to the welcome page and on again: the welcome page doesn't ask for the name, the configuring page still does.
+            Call(wizard, "WizardControl1_PrevClick", pages, Activator.CreateInstance(typeof(WizardCommandButtonClickEventArgs), Any, null, new object[] { configuring }, null));
+            pages.SelectedPage = Field<BaseWizardPage>(wizard, "welcomeWizardPage1");
+            pages.SelectedPage = configuring;
+            Assert.Same(configuring, pages.SelectedPage);
+            pages.SelectedPage = Field<BaseWizardPage>(wizard, "valbevexRequestPage");
+            Assert.Same(configuring, pages.SelectedPage);
             Set<TextEdit>(wizard, "EnviromentName", "Env W");
             Set<ComboBoxEdit>(wizard, "EnviromentPreloadCmb", "Local");
             Field<TileControl>(wizard, "LoginSelection").SelectedItem = Field<TileItem>(wizard, "AnonymousItem");
@@ -436,6 +462,10 @@ namespace Solmeren.WsTest.Tests
             Assert.Single(Env(0).TestList);
             Assert.StartsWith("Echo straight to the IS service_", Env(1).TestList.Last().TestData.Name);
             Assert.Equal(moved.Id.UUID, tab.Tag);
+
+            // A test dropped on the file's node stays where it is.
+            Drop(moved.Name, "StandIn.wst", 1);
+            Assert.Equal(4, Env(1).TestList.Count);
         }
 
         [Fact]

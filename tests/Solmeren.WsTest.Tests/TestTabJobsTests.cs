@@ -160,6 +160,14 @@ namespace Solmeren.WsTest.Tests
                 Assert.StartsWith("<PersonRequest", sample);
                 Assert.Empty(this.validation.Validate(sample, PersonType, this.env.EnviromentConfigurationData.ResourceCatalog));
             }
+
+            // The ribbon's sample (Helper.CreateXml): an attribute after the child elements gets the value, the children stay.
+            var xsd = new XmlDocument();
+            xsd.LoadXml("<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:element name='R'><xs:complexType><xs:sequence>"
+                + "<xs:element name='A' type='xs:string'/></xs:sequence><xs:attribute name='id' type='xs:int'/></xs:complexType></xs:element></xs:schema>");
+            var output = new XmlDocument();
+            Helper.CreateXml(xsd.DocumentElement, null, ref output, "R");
+            Assert.Equal("<R id=\"1\"><A>string</A></R>", output.OuterXml);
         }
 
         [Fact]
@@ -180,6 +188,12 @@ namespace Solmeren.WsTest.Tests
             }
 
             Assert.Empty(this.shown);
+            // OK with no body object (a type the schema lacks) gives back the body as it was.
+            using (var dialog = new ObjectToXml(this.Schema(PersonType), "Nothing", string.Format(Body, "010101-10001"), this, this.resource))
+            {
+                Call(dialog, "SimpleButton1_Click");
+                Assert.Equal(string.Format(Body, "010101-10001"), dialog.Output);
+            }
         }
 
         [Fact]
@@ -203,6 +217,12 @@ namespace Solmeren.WsTest.Tests
                 var employee = (EmployeeStructure)form.SenderXml.Item;
                 Assert.Equal("SEA", employee.AuthorityName);
                 Assert.Equal("AU=900002;PK=32000000001", form.SenderXml.NameIdentifier.Value);
+            }
+
+            // A stored process sender whose e-service the catalogue doesn't know still opens.
+            using (var form = new SenderForm(new Uri(this.env.EnviromentConfigurationData.AuthorityCatalog), new ParticipantStructure { Item = new ProcessStructure() }, "URN:VALBEVEX:100001:EP-NOTHING-v1-0", 3, this.env.Id.UUID, this.eData, this.config, new GetAuthority(this.cache), this.cache, this, this.logger))
+            {
+                Assert.Null(form.Eservice);
             }
         }
 

@@ -47,5 +47,13 @@ namespace VALBEVEX.XMLSchemas.Tests
             // the longest id the pattern allows (133 characters) is still a URN
             Assert.True(URNType.IsURN("URN:VALBEVEX:100001:" + new string('a', 133)));
         }
+
+        [Fact]
+        public void ValueTypesCompareByValueAndOneWithoutAValuePrints()
+        {
+            Assert.Equal(new Address_v1_1.BlockNoType("1"), new Address_v1_1.BlockNoType("1"));
+            Assert.Equal(string.Empty, new Address_v1_1.BlockNoType().ToString());
+            Assert.True(new Person_v1_0.PersonCodeType { PID = "320000-00001" } == new Person_v1_0.PersonCodeType("32000000001"));
+        }
     }
 }
