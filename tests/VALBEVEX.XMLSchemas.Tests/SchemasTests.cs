@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
@@ -54,6 +55,27 @@ namespace VALBEVEX.XMLSchemas.Tests
             Assert.Equal(new Address_v1_1.BlockNoType("1"), new Address_v1_1.BlockNoType("1"));
             Assert.Equal(string.Empty, new Address_v1_1.BlockNoType().ToString());
             Assert.True(new Person_v1_0.PersonCodeType { PID = "320000-00001" } == new Person_v1_0.PersonCodeType("32000000001"));
+        }
+
+        [Fact]
+        public void PersonNameWithATwoWordFirstNameKeepsItsPartsThroughItsConverter()
+        {
+            var name = new Person_v1_0.PersonFullNameStructure("Anna Marija", "Ozola", null);
+            var converter = TypeDescriptor.GetConverter(name);
+            var back = (Person_v1_0.PersonFullNameStructure)converter.ConvertFrom(converter.ConvertToString(name));
+
+            Assert.Equal("Anna Marija", back.FirstName.FirstName);
+            Assert.Equal("Ozola", back.LastName.LastName);
+            Assert.Null(back.OtherNames);
+        }
+
+        [Fact]
+        public void DitReportSearchIsReadInTheDitNamespace()
+        {
+            const string xml = "<MessageReportSearch xmlns='http://valbevex.eps.gov.lv/XMLSchemas/100000/DIT/v1-0'><ChannelID>7</ChannelID></MessageReportSearch>";
+            var search = (DIT_v1_0.MessageReportSearchInfoStructure)VALBEVEXLib.Deserialize(xml, typeof(DIT_v1_0.MessageReportSearchInfoStructure));
+
+            Assert.Equal(new[] { 7 }, search.ChannelID);
         }
     }
 }

@@ -5,8 +5,8 @@ namespace VALBEVEX.XMLSchemas.DIT_v1_0 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://valbevex.schemas.example/XMLSchemas/100000/DIT/v1-0")]
-    [System.Xml.Serialization.XmlRootAttribute("MessageReportSearch", Namespace = "http://valbevex.schemas.example/XMLSchemas/100000/DIT/v1-0", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100000/DIT/v1-0")]
+    [System.Xml.Serialization.XmlRootAttribute("MessageReportSearch", Namespace = "http://valbevex.eps.gov.lv/XMLSchemas/100000/DIT/v1-0", IsNullable = false)]
     public class MessageReportSearchInfoStructure : VALBEVEX.XMLSchemas.VALBEVEX_v1_0.DatePagedSearchInfoStructure {
         
         private VALBEVEX.XMLSchemas.VALBEVEX_v1_0.AuthorityType[] authorityField;

@@ -46,15 +46,15 @@ namespace VALBEVEX.XMLSchemas.Person_v1_0 {
         public System.String FullName {
             get {
                 System.Text.StringBuilder fullName = new System.Text.StringBuilder();
-                fullName.Append(FirstName != null && FirstName.FirstName != null ? FirstName.FirstName + " " : ",");
-                fullName.Append(LastName != null && LastName.LastName != null ? LastName.LastName + " " : ",");
+                fullName.Append(FirstName != null && FirstName.FirstName != null ? FirstName.FirstName + "," : ",");
+                fullName.Append(LastName != null && LastName.LastName != null ? LastName.LastName + "," : ",");
                 if (OtherNames != null && OtherNames.OtherNames != null) {
                     fullName.Append(OtherNames.OtherNames);
                 }
                 return fullName.ToString().TrimEnd(' ', ',');
             }
             set {
-                var nameStrings = value.Split(new char[] { ' ', ',' }, 3);
+                var nameStrings = value.Split(new char[] { ',' }, 3);
                 FirstName = nameStrings.Length >= 1 ? new FirstNameType(nameStrings[0]) : null;
                 LastName = nameStrings.Length >= 2 ? new LastNameType(nameStrings[1]) : null;
                 OtherNames = nameStrings.Length >= 3 ? new OtherNamesType(nameStrings[2]) : null;
