@@ -65,7 +65,7 @@ namespace Melbetix.Request.WsTest.BL.Wcf
                 WSTrustChannelFactory wsTrustChannelFactory = new WSTrustChannelFactory(ws2007HttpBinding, endpointAdress);
                 RequestSecurityToken requestSecurityToken = new RequestSecurityToken
                 {
-                    RequestType = "http://schemas.microsoft.com/idfx/requesttype/issue",
+                    RequestType = "http://docs.oasis-open.org/ws-sx/ws-trust/200512/Issue",
                     AppliesTo = new EndpointReference(applyTo),
                     ActAs = new SecurityTokenElement(token),
                     TokenType = "http://docs.oasis-open.org/wss/oasis-wss-saml-token-profile-1.1#SAMLV2.0"
