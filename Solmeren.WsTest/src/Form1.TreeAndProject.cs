@@ -289,10 +289,8 @@ namespace Solmeren.WsTest
                                         testNode.Tag = t;
                                         enviromentNode.Nodes.Add(testNode);
                                         items.Add(t);
-                                        // Reads now.TestData.Id.UUID without a null check, unlike
-                                        // the Record built above, so a test without an Id throws
-                                        // here when testToOpen is given.
-                                        if (now?.TestData != null && testToOpen.HasValue && testToOpen != null && testToOpen.Value == now.TestData.Id.UUID)
+                                        // A test without an Id never matches testToOpen.
+                                        if (now?.TestData != null && testToOpen.HasValue && testToOpen != null && testToOpen.Value == now.TestData.Id?.UUID)
                                         {
                                             TestOpening(t, now.TestData.Name);
                                         }
@@ -474,9 +472,9 @@ namespace Solmeren.WsTest
 
         private void AddEnviromentButton_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Throws when nothing is selected in the tree. The current lookup is computed but
-            // never used.
-            var data = (Record)treeView1.SelectedNode.Tag;
+            // Nothing needs to be selected in the tree. The current lookup is computed but never
+            // used.
+            var data = (Record)treeView1.SelectedNode?.Tag;
             var current = Form1.EnviromentsList?.EnviromentsListData?.Where(x => x.Id == data?.EnvIdCol);
             EnviromentForm enviroment = new EnviromentForm(this.messageBox, this.logger, this.resource, this.xmlUtils);
             using (enviroment)

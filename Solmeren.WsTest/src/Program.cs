@@ -47,8 +47,8 @@ namespace Solmeren.WsTest
 				IValidation validation = new Validation(resourceCatalogueContract);
 
 				// Each service is built once here and shared through the main form's constructor.
-				Application.Run(new Form1(cacheManager1, messageBox, logger, configurationHelper, restGetEService, resource, restAuthority, restGetSService, xmlUtils, externalLoginForm, resourceCatalogueContract, businesService, validation));
 				CurrencyDataController.DisableThreadingProblemsDetection = true;
+				Application.Run(new Form1(cacheManager1, messageBox, logger, configurationHelper, restGetEService, resource, restAuthority, restGetSService, xmlUtils, externalLoginForm, resourceCatalogueContract, businesService, validation));
 			}
 			catch (Exception exception)
 			{

@@ -370,9 +370,17 @@ namespace Solmeren.WsTest
                             // A null resolver stops LoadXml from fetching external DTDs or
                             // entities named in the pasted text.
                             doc.XmlResolver = null;
-                            // LoadXml throws on text that is not well-formed XML, and nothing here
-                            // catches it.
-                            doc.LoadXml(this.richEditControl1.Text);
+                            // Text that is not well-formed XML is refused like a request that
+                            // can't be found.
+                            try
+                            {
+                                doc.LoadXml(this.richEditControl1.Text);
+                            }
+                            catch (System.Xml.XmlException)
+                            {
+                                MessageBox.Show(Res.CanNotGetValbevexRequest);
+                                return;
+                            }
                             var node = doc.CreateNavigator().SelectSingleNode(xpath);
 
                             // If no matching request node is found, correctValbevexRequestText stays
@@ -495,9 +503,16 @@ namespace Solmeren.WsTest
                 var condition2 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule { ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank, ErrorText = Res.ThisValueIsNotValid };
                 if (this.isService != null)
                 {
-                    var serviceList = this.getIsServicesData.GetClassificatorData(this.isService.ToString(), this.configurationHelper.GetCachingSettings, this.destintaionId);
-                    // As in the Load handler, the entry matching destintaionId. It has no exception handling.
-                    this.label1.Text = serviceList?.FirstOrDefault(x => x.Urn == this.destintaionId)?.URL;
+                    try
+                    {
+                        var serviceList = this.getIsServicesData.GetClassificatorData(this.isService.ToString(), this.configurationHelper.GetCachingSettings, this.destintaionId);
+                        // As in the Load handler, the entry matching destintaionId.
+                        this.label1.Text = serviceList?.FirstOrDefault(x => x.Urn == this.destintaionId)?.URL;
+                    }
+                    catch (WebException ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show("Error calling service " + isService.ToString() + " error: " + ex.Message + " ", "Error", MessageBoxButtons.OK);
+                    }
                 }
             }
             else

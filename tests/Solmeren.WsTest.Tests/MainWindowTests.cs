@@ -194,6 +194,11 @@ namespace Solmeren.WsTest.Tests
             Assert.Equal(this.wst, (string)Form1.EnviromentsList.FilePath);
             Assert.Equal(new[] { "StandIn.wst", Env(0).Name, "Person lookup through the gateway", "Echo straight to the IS service" },
                 Field<TreeView>(next, "treeView1").Nodes.All().Select(n => n.Text));
+
+            // A test id to open, in a project where one test has no id, still builds the whole tree.
+            Env(0).TestList[0].TestData.Id = null;
+            next.UpdateTreeView(Guid.NewGuid());
+            Assert.Equal(4, Field<TreeView>(next, "treeView1").Nodes.All().Count());
         }
 
         [Fact]
@@ -263,8 +268,9 @@ namespace Solmeren.WsTest.Tests
             Assert.Equal(EnviromentSecurity.SecurityType.anonymous, env.EnviromentConfigurationData.Security.GetSecurityType);
             Assert.False(Form1.EnviromentsList.IsSaved);
 
+            // Adding needs no selected node.
             Form1.EnviromentsList.SetSaved();
-            Select(form, "Env B2");
+            Field<TreeView>(form, "treeView1").SelectedNode = null;
             Drive<EnviromentForm>(() => Click(form, "AddEnviromentButton_ItemClick"), add => Add(add, "Env C"));
             Assert.Equal("Env C", Env(1).Name);
             Assert.False(Form1.EnviromentsList.IsSaved);
@@ -291,6 +297,11 @@ namespace Solmeren.WsTest.Tests
             Assert.Equal("Added", added.Name);
             Assert.NotNull(added.ValbevexRequestConfigurationOption.ValbevexRequest);
 
+            // An envelope that is not well-formed XML is refused with a message, and nothing is added.
+            Field<Control>(add, "richEditControl1").Text = "<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body>";
+            Assert.Single(Answer(DialogResult.OK, () => Call(add, "SimpleButton1_Click", add, EventArgs.Empty)));
+            Assert.Equal(3, env.TestList.Count);
+
             // Edit and delete through the tree's handlers: each leaves the project unsaved.
             string echoAddress = null, personAddress = null;
             form.UpdateTreeView();
@@ -316,6 +327,12 @@ namespace Solmeren.WsTest.Tests
                 personAddress = Field<Label>(edit, "label1").Text;
             });
             Assert.Equal(this.server.Host.BaseAddress + "ISS/Person.svc", personAddress);
+
+            // With the catalogue out of reach, ticking the box reports the error and the dialog stays.
+            var unreachable = new TestForm(env.Id.UUID, Xml(), new GetIsServicesData(new CacheManager1(TimeSpan.FromHours(2)), new MessageBoxHelper(), new ResourceGet()),
+                new Uri("http://127.0.0.1:1/"), new ConfigurationHelper(new MessageBoxHelper()), "URN:VALBEVEX:100001:ISS-EPS-Ping-v1-0");
+            this.forms.Add(unreachable);
+            Assert.Equal(new[] { "Error" }, Answer(DialogResult.OK, () => Field<CheckEdit>(unreachable, "UseISServiceCatalog").Checked = true));
 
             Form1.EnviromentsList.SetSaved();
             Select(form, "Echo edited");
