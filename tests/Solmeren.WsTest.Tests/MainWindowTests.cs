@@ -328,7 +328,7 @@ namespace Solmeren.WsTest.Tests
             });
             Assert.Equal(this.server.Host.BaseAddress + "ISS/Person.svc", personAddress);
 
-            // With the catalogue out of reach, ticking the box reports the error and the dialog stays.
+            // With the catalogue out of reach, ticking the box reports the error instead of throwing.
             var unreachable = new TestForm(env.Id.UUID, Xml(), new GetIsServicesData(new CacheManager1(TimeSpan.FromHours(2)), new MessageBoxHelper(), new ResourceGet()),
                 new Uri("http://127.0.0.1:1/"), new ConfigurationHelper(new MessageBoxHelper()), "URN:VALBEVEX:100001:ISS-EPS-Ping-v1-0");
             this.forms.Add(unreachable);
